@@ -1,0 +1,73 @@
+namespace GooglePlayGames.BasicApi
+{
+	public enum DataSource
+	{
+		ReadCacheOrNetwork,
+		ReadNetworkOnly
+	}
+	/// <summary>
+	/// Values equal Android Gravity constants and combine as flags. Example: TOP |
+	/// CENTER_HORIZONTAL = 49.
+	/// </summary>
+	public enum Gravity
+	{
+		TOP = 48,
+		BOTTOM = 80,
+		LEFT = 3,
+		RIGHT = 5,
+		CENTER_HORIZONTAL = 1		
+	}
+
+	public delegate void InvitationReceivedDelegate(GooglePlayGames.BasicApi.Multiplayer.Invitation invitation, bool shouldAutoAccept);
+
+	/// <summary>
+	/// Values start at 1, so a default 0 matches no member.
+	/// </summary>
+	public enum LeaderboardCollection
+	{
+		Public = 1,
+		Social = 2
+	}
+
+	public enum LeaderboardStart
+	{
+		TopScores = 1,
+		PlayerCentered = 2
+	}
+
+	public enum LeaderboardTimeSpan
+	{
+		Daily = 1,
+		Weekly = 2,
+		AllTime = 3
+	}
+
+	/// <summary>
+	/// Unknown is -1 so that 0 stays a real mode.
+	/// </summary>
+	public enum VideoCaptureMode
+	{
+		Unknown = -1,
+		File = 0,
+		Stream = 1
+	}
+
+	public enum VideoCaptureOverlayState
+	{
+		Unknown = -1,
+		Shown = 1,
+		Started = 2,
+		Stopped = 3,
+		Dismissed = 4
+	}
+
+	public enum VideoQualityLevel
+	{
+		Unknown = -1,
+		SD = 0,
+		HD = 1,
+		XHD = 2,
+		FullHD = 3
+	}
+
+}

@@ -1,0 +1,16 @@
+namespace GooglePlayGames.BasicApi.Quests
+{
+	/// <summary>
+	/// Success is 0, and an already-claimed milestone is reported apart from other failures.
+	/// </summary>
+	public enum QuestClaimMilestoneStatus
+	{
+		Success = 0,
+		BadInput = 1,
+		InternalError = 2,
+		NotAuthorized = 3,
+		Timeout = 4,
+		MilestoneAlreadyClaimed = 5,
+		MilestoneClaimFailed = 6
+	}
+}
