@@ -1336,7 +1336,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
                 // With UpzpActive equal to 1 the same amount is added once more. The base 270 from
                 // the example above becomes 540.
-                if (ststic.UpzpActive == 1) {
+                if (ststic.upzp == 1) {
                     ststic.money += ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
                     ststic.totalmoney += ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
                 }

@@ -75,9 +75,9 @@ public class first : MonoBehaviour{
 			}
 		}
 		//будет отображаться количество влияния, а если его нет, то будет отображаться 0
-		GameObject.Find("Camera").GetComponent<first>().AuthorityText.text = ststic.vl.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR"));
+		GameObject.Find("Camera").GetComponent<first>().AuthorityText.text = ststic.VipLevel.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR"));
 		// Authority also gets an explicit "0" because of the empty-text behaviour of the format.
-		if(ststic.vl == 0){
+		if(ststic.VipLevel == 0){
 			GameObject.Find("Camera").GetComponent<first>().AuthorityText.text = "0";
 		}
 		//будет отображаться бонус в процентах
@@ -94,7 +94,7 @@ public class first : MonoBehaviour{
 		// percent. For example, 100 with 50% bonus and 10% fatigue gives 150 - 150*10/100 = 135.
 		// The same expression appears in the tap handler and in sec, so all three must change
 		// together.
-		totalclick = (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.ust/100;
+		totalclick = (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
 		GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб. (за 1 клик)";
 		if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian){
 			GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $ (per 1 click)";
@@ -114,11 +114,11 @@ public class first : MonoBehaviour{
 			}
 		}
 		//будет отображаться переменная ust, которая показывает степень усталости
-		GameObject.Find("Camera").GetComponent<first>().usttxt.text = ststic.ust.ToString() + "%";
+		GameObject.Find("Camera").GetComponent<first>().usttxt.text = ststic.Standing.ToString() + "%";
 		//повторять функцию sec каждую секунду
 		InvokeRepeating("sec", 1, 1);
 		//если больше 25000 влияния, то кнопка активирована, иначе деактивирована
-		if (ststic.vl >= 25000){
+		if (ststic.VipLevel >= 25000){
 			GameObject.Find("bot5").GetComponent<Image>().color = GameObject.Find("Camera").GetComponent<first>().colon;
 			GameObject.Find("poltxt").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<first>().notcol;
 		}else{
@@ -171,25 +171,25 @@ public class first : MonoBehaviour{
 				//при нажатии на человека будет запускаться анимация из "человека"
 				GameObject.Find("Job").GetComponent<Animation>().Play();
 				//увеличивает кросс-платформенные переменные на нужное количество денег клика
-				ststic.money = (ststic.money + (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.ust/100);
+				ststic.money = (ststic.money + (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100);
 				// Lifetime earnings grow by exactly what the balance gets, so the two lines must
 				// stay in step.
-				ststic.totalmoney = (ststic.totalmoney + (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.ust/100);
+				ststic.totalmoney = (ststic.totalmoney + (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100);
 
 				//если куплено Улучшение ЗП
 				if(ststic.upzp == 1){
 					//кросс-платформенные переменные увеличиваются на количество денег клика
-					ststic.money = (ststic.money + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.ust/100;
-					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.ust/100;
+					ststic.money = (ststic.money + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
 				}
 
 				//если куплено улучшения ко всему
 				if(ststic.upall == 1){
 					//кросс-платформенные переменные увеличиваются на количество денег клика
-					ststic.money = (ststic.money + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.ust/100;
-					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.ust/100;
-					ststic.money = (ststic.money + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.ust/100;
-					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.ust/100;
+					ststic.money = (ststic.money + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.money = (ststic.money + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
 				}
 				//будут обновлены переменные на экране
 				GameObject.Find("Camera").GetComponent<first>().MoneyText.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб.";
@@ -214,8 +214,8 @@ public class first : MonoBehaviour{
 					ststic.x = 0;
 					ststic.firstclick = true;
 					//если кликов 75 меньше чем за 2 минуты, то появляется усталость
-					if(ststic.timenow - ststic.firstclicktime < 120 && ststic.ust < 100){
-						ststic.ust++;
+					if(ststic.timenow - ststic.firstclicktime < 120 && ststic.Standing < 100){
+						ststic.Standing++;
 					}
 				}
 			break;
@@ -248,15 +248,15 @@ public class first : MonoBehaviour{
 			}
 		}
 		//повторение усталости, для выведения числового значения
-		GameObject.Find("Camera").GetComponent<first>().usttxt.text = ststic.ust.ToString() + "%";
+		GameObject.Find("Camera").GetComponent<first>().usttxt.text = ststic.Standing.ToString() + "%";
 		//пересчёт итога за клик с учётом усталости
-		totalclick = (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.ust/100;
+		totalclick = (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
 		GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб. (за 1 клик)";
 		if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian){
 			GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $ (per 1 click)";
 		}
 		//повторение проверки влияния
-		if (ststic.vl >= 25000){
+		if (ststic.VipLevel >= 25000){
 			GameObject.Find("bot5").GetComponent<Image>().color = GameObject.Find("Camera").GetComponent<first>().colon;
 			GameObject.Find("poltxt").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<first>().notcol;
 		}else{

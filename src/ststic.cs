@@ -28,7 +28,7 @@ public class ststic : MonoBehaviour {
 	public static int updtime;
 	public static int upalltime;
 	public static int uprectime;
-	public static int Education;
+	public static int edu;
 	public static int job;
 	public static int polit;
 	public static int Standing;
@@ -37,8 +37,8 @@ public class ststic : MonoBehaviour {
 	public static int x;
 	public static int Chapter;
 	public static int MinuteCounter;
-	public static int UpzpActive;
-	public static int UpdActive;
+	public static int upzp;
+	public static int upd;
 	public static int upall;
 	public static int uprec;
 	public static int clicks;
@@ -70,15 +70,15 @@ public class ststic : MonoBehaviour {
 		VipLevel = PlayerPrefs.GetInt("vl");
 		bonus = PlayerPrefs.GetInt("bonus");
 		bonussec = PlayerPrefs.GetInt("bonussec");
-		Education = PlayerPrefs.GetInt("edu");
+		edu = PlayerPrefs.GetInt("edu");
 		job = PlayerPrefs.GetInt("job");
 		polit = PlayerPrefs.GetInt("polit");
 		Standing = PlayerPrefs.GetInt("ust");
 		sound = PlayerPrefs.GetInt("sound");
 		rectime = PlayerPrefs.GetInt("rectime");
 
-		UpzpActive = PlayerPrefs.GetInt("upzp");
-		UpdActive = PlayerPrefs.GetInt("upd");
+		upzp = PlayerPrefs.GetInt("upzp");
+		upd = PlayerPrefs.GetInt("upd");
 		upall = PlayerPrefs.GetInt("upall");
 		uprec = PlayerPrefs.GetInt("uprec");
 
@@ -238,7 +238,7 @@ public class ststic : MonoBehaviour {
 		totalmoney += moneypersec + (((long)moneypersec * bonussec) / 100);
 
 		// Doubles the per-second income while this boost is active.
-		if (UpdActive == 1)
+		if (upd == 1)
 		{
 			money += moneypersec + ((moneypersec * bonussec) / 100); 
 		totalmoney += moneypersec + ((moneypersec * bonussec) / 100);
@@ -252,20 +252,20 @@ public class ststic : MonoBehaviour {
 
 		// A boost ends once its stored end time is no longer ahead of now, measured in the same
 		// seconds form with this year offset. The flag is saved at once.
-		if (UpzpActive == 1)
+		if (upzp == 1)
 		{
 			if (upzptime - (DateTime.Now.Second + (DateTime.Now.Minute) * 60 + (DateTime.Now.Hour) * 3600 + (DateTime.Now.DayOfYear) * 86400 + (DateTime.Now.Year - 2015) * 31104000) <= 0)
 			{
-				UpzpActive = 0;
-				PlayerPrefs.SetInt("upzp", UpzpActive);
+				upzp = 0;
+				PlayerPrefs.SetInt("upzp", upzp);
 			}
 		}
-		if (UpdActive == 1)
+		if (upd == 1)
 		{
 			if (updtime - (DateTime.Now.Second + (DateTime.Now.Minute) * 60 + (DateTime.Now.Hour) * 3600 + (DateTime.Now.DayOfYear) * 86400 + (DateTime.Now.Year - 2015) * 31104000) <= 0)
 			{
-				UpdActive = 0;
-				PlayerPrefs.SetInt("upd", UpdActive);
+				upd = 0;
+				PlayerPrefs.SetInt("upd", upd);
 			}
 		}
 		if (upall == 1)
@@ -295,7 +295,7 @@ public class ststic : MonoBehaviour {
 		PlayerPrefs.SetInt("moneypersec", moneypersec);
 		PlayerPrefs.SetInt("bonus", bonus);
 		PlayerPrefs.SetInt("bonussec", bonussec);
-		PlayerPrefs.SetInt("edu", Education);
+		PlayerPrefs.SetInt("edu", edu);
 		PlayerPrefs.SetInt("job", job);
 		PlayerPrefs.SetInt("ust", Standing);
 		PlayerPrefs.SetInt("clicks", clicks);
