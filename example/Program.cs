@@ -51,6 +51,10 @@ public static class Screens
 				Attach("Camera", typeof(ststic), typeof(polit));
 				Attach(buttons, typeof(polit));
 				break;
+			case "shop":
+				Attach("Camera", typeof(ststic), typeof(ShopScreen), typeof(PurchaseManager));
+				Attach(buttons, typeof(ShopScreen));
+				break;
 			case "help":
 				Attach("Camera", typeof(ststic), typeof(help));
 				break;

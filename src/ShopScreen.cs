@@ -131,13 +131,13 @@ static Dictionary<string, int> pi = new Dictionary<string, int> {
        // language gets dollars and English strings. The same three-language test is repeated
        // throughout this class.
        if (Application.systemLanguage!=SystemLanguage.Russian && Application.systemLanguage!=SystemLanguage.Ukrainian && Application.systemLanguage!=SystemLanguage.Belarusian) {
-       GameObject.Find("Camera").GetComponent<first>().MoneyText.text=ststic.money.ToString("##,#",CultureInfo.CreateSpecificCulture("el-GR"))+" $";
+       GameObject.Find("Camera").GetComponent<ShopScreen>().money.text=ststic.money.ToString("##,#",CultureInfo.CreateSpecificCulture("el-GR"))+" $";
        }
 	  }
       else {
 	   GameObject.Find("Camera").GetComponent<ShopScreen>().money.text="0 руб.";
        if (Application.systemLanguage!=SystemLanguage.Russian && Application.systemLanguage!=SystemLanguage.Ukrainian && Application.systemLanguage!=SystemLanguage.Belarusian) {
-       GameObject.Find("Camera").GetComponent<first>().MoneyText.text="0 $";
+       GameObject.Find("Camera").GetComponent<ShopScreen>().money.text="0 $";
        }
       }
       if (ststic.VipLevel>=25000) {

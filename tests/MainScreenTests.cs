@@ -144,11 +144,26 @@ public class MainScreenTests
 	[InlineData("education", 25000, "colon")]
 	[InlineData("job", 25000, "colon")]
 	[InlineData("help", 25000, "colon")]
+	[InlineData("shop", 25000, "colon")]
 	public void ThePoliticsButtonLightsFrom25000Authority(string screen, int authority, string colour)
 	{
 		Play.Fresh("en-US", "vl=" + authority);
 		Screens.Load(screen);
 
 		Assert.Equal(Screens.colours[colour], Play.Colour("bot5"));
+	}
+
+	[Theory]
+	[InlineData("upzp=1\nupd=1\nuprec=1", "Итог х2", "Итог х2", "Рэкет х2")]
+	[InlineData("upall=1", "Итог х3", "Итог х2.5", "")]
+	[InlineData("upzp=1\nupd=1\nupall=1", "Итог х4", "Итог х3.5", "")]
+	public void AnActiveBoostShowsItsLabel(string boosts, string perTap, string perSecond, string racket)
+	{
+		Play.Fresh("ru-RU", boosts);
+		Screens.Load("main");
+
+		Assert.Equal(perTap, Play.Text("totclicktxt"));
+		Assert.Equal(perSecond, Play.Text("totsectxt"));
+		Assert.Equal(racket, Play.Text("rectxt"));
 	}
 }
