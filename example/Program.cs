@@ -170,5 +170,7 @@ public static class Screens
 					break;
 			}
 		}
+		// Unity's player writes the PlayerPrefs when it shuts down.
+		PlayerPrefs.Save();
 	}
 }

@@ -109,10 +109,10 @@ public class EducationController : MonoBehaviour
         }
         if (ststic.money == 0)
         {
-            GameObject.Find("Camera").GetComponent<BusinessUpgrades>().money.text = "0 руб.";
+            GameObject.Find("Cameraedu").GetComponent<EducationController>().moneyedu.text = "0 руб.";
             if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian)
             {
-                GameObject.Find("Camera").GetComponent<BusinessUpgrades>().money.text = "0 $";
+                GameObject.Find("Cameraedu").GetComponent<EducationController>().moneyedu.text = "0 $";
             }
         }
         //Обновляем время каждую секунду текущее
@@ -246,8 +246,8 @@ public class EducationController : MonoBehaviour
                 ststic.bonus += 15;
                 //процент +12
                 ststic.bonussec += 12;
-                PlayerPrefs.SetInt("clickmoney", ststic.bonus);
-                PlayerPrefs.SetInt("moneypersec", ststic.bonussec);
+                PlayerPrefs.SetInt("bonus", ststic.bonus);
+                PlayerPrefs.SetInt("bonussec", ststic.bonussec);
             }
         }
         //Если пятая играет
@@ -307,8 +307,8 @@ public class EducationController : MonoBehaviour
                 GameObject.Find("edu6time").GetComponent<UnityEngine.UI.Text>().color = GameObject.Find("Cameraedu").GetComponent<EducationController>().notcolor;
                 ststic.bonus += 50;
                 ststic.bonussec += 35;
-                PlayerPrefs.SetInt("clickmoney", ststic.bonus);
-                PlayerPrefs.SetInt("moneypersec", ststic.bonussec);
+                PlayerPrefs.SetInt("bonus", ststic.bonus);
+                PlayerPrefs.SetInt("bonussec", ststic.bonussec);
             }
         }
         //Если седьмае играет
@@ -342,8 +342,8 @@ public class EducationController : MonoBehaviour
                 ststic.bonussec += 100;
                 PlayerPrefs.SetInt("clickmoney", ststic.clickmoney);
                 PlayerPrefs.SetInt("moneypersec", ststic.moneypersec);
-                PlayerPrefs.SetInt("clickmoney", ststic.bonus);
-                PlayerPrefs.SetInt("moneypersec", ststic.bonussec);
+                PlayerPrefs.SetInt("bonus", ststic.bonus);
+                PlayerPrefs.SetInt("bonussec", ststic.bonussec);
             }
         }
         //Если восьмая играет
@@ -376,8 +376,8 @@ public class EducationController : MonoBehaviour
                 ststic.bonussec += 200;
                 PlayerPrefs.SetInt("clickmoney", ststic.clickmoney);
                 PlayerPrefs.SetInt("moneypersec", ststic.moneypersec);
-                PlayerPrefs.SetInt("clickmoney", ststic.bonus);
-                PlayerPrefs.SetInt("moneypersec", ststic.bonussec);
+                PlayerPrefs.SetInt("bonus", ststic.bonus);
+                PlayerPrefs.SetInt("bonussec", ststic.bonussec);
             }
         }
         //проверяем все цели

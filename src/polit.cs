@@ -585,8 +585,8 @@ public class polit : MonoBehaviour
 					ststic.rectime = 9600;
 					PlayerPrefs.SetInt("rectime", ststic.rectime);
 					PlayerPrefs.SetInt("polit", ststic.polit);
-					PlayerPrefs.SetInt("clickmoney", ststic.bonus);
-					PlayerPrefs.SetInt("moneypersec", ststic.bonussec);
+					PlayerPrefs.SetInt("bonus", ststic.bonus);
+					PlayerPrefs.SetInt("bonussec", ststic.bonussec);
 					string v = ststic.money.ToString ();
 					PlayerPrefs.SetString ("money", v);
 					// Recolouring must follow the rank change. Otherwise the bought button would
@@ -636,8 +636,8 @@ public class polit : MonoBehaviour
 					ststic.rectime = 8100;
 					PlayerPrefs.SetInt("rectime", ststic.rectime);
 					PlayerPrefs.SetInt("polit", ststic.polit);
-					PlayerPrefs.SetInt("clickmoney", ststic.bonus);
-					PlayerPrefs.SetInt("moneypersec", ststic.bonussec);
+					PlayerPrefs.SetInt("bonus", ststic.bonus);
+					PlayerPrefs.SetInt("bonussec", ststic.bonussec);
 					string v = ststic.money.ToString ();
 					PlayerPrefs.SetString ("money", v);
 					prov ();
@@ -685,8 +685,8 @@ public class polit : MonoBehaviour
 					ststic.rectime = 6000;
 					PlayerPrefs.SetInt("rectime", ststic.rectime);
 					PlayerPrefs.SetInt("polit", ststic.polit);
-					PlayerPrefs.SetInt("clickmoney", ststic.bonus);
-					PlayerPrefs.SetInt("moneypersec", ststic.bonussec);
+					PlayerPrefs.SetInt("bonus", ststic.bonus);
+					PlayerPrefs.SetInt("bonussec", ststic.bonussec);
 					string v = ststic.money.ToString ();
 					PlayerPrefs.SetString ("money", v);
 					prov ();
@@ -735,8 +735,8 @@ public class polit : MonoBehaviour
 					ststic.rectime = 3600;
 					PlayerPrefs.SetInt("rectime", ststic.rectime);
 					PlayerPrefs.SetInt("polit", ststic.polit);
-					PlayerPrefs.SetInt("clickmoney", ststic.bonus);
-					PlayerPrefs.SetInt("moneypersec", ststic.bonussec);
+					PlayerPrefs.SetInt("bonus", ststic.bonus);
+					PlayerPrefs.SetInt("bonussec", ststic.bonussec);
 					string v = ststic.money.ToString ();
 					PlayerPrefs.SetString ("money", v);
 					prov ();
