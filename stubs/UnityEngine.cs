@@ -171,6 +171,8 @@ namespace UnityEngine
 		{
 			for (int frame = 0; frame < seconds * FramesPerSecond; frame++)
 			{
+				// The game reads the machine's clock, so its seconds pass as Unity's would.
+				System.Threading.Thread.Sleep(1000 / FramesPerSecond);
 				now += 1000 / FramesPerSecond;
 				foreach (MonoBehaviour s in Scripts())
 				{
