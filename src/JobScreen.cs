@@ -385,7 +385,7 @@ public class JobScreen : MonoBehaviour
                 GameObject.Find("edu6but").GetComponent<Image>().color = GameObject.Find("Camera").GetComponent<JobScreen>().notcol;
                 // Button 7 is coloured against this number, while the tap handler checks and
                 // charges its own number. Change both together.
-                if (ststic.money >= 150000000)
+                if (ststic.money >= 15000000)
                 {
                     GameObject.Find("edu7but").GetComponent<Image>().color = GameObject.Find("Camera").GetComponent<JobScreen>().colon;
                 }

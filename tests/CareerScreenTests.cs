@@ -82,6 +82,18 @@ public class CareerScreenTests
 	}
 
 	[Fact]
+	public void AJobButtonLightsWhenItsJobCanBeTaken()
+	{
+		Play.Fresh("en-US", "edu=7", "job=6", "money=15000000");
+		Screens.Load("job");
+		Assert.Equal(Screens.colours["colon"], Play.Colour("edu7but"));
+
+		Tap("edu7but");
+		Assert.Equal(7, ststic.job);
+		Assert.Equal(0, ststic.money);
+	}
+
+	[Fact]
 	public void AJobIsRefusedOutOfOrderWithoutEducationOrWithoutMoney()
 	{
 		Play.Fresh("en-US", "edu=4", "job=4", "money=99999");
