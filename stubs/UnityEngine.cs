@@ -390,11 +390,10 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// Unity writes the PlayerPrefs when the player quits; the start ends once quit is set.
+		/// The start ends once quit is set, and writes the PlayerPrefs as it ends.
 		/// </summary>
 		public static void Quit()
 		{
-			PlayerPrefs.Save();
 			quit = true;
 		}
 	}
