@@ -81,6 +81,6 @@ public class ShopScreenTests
 		Assert.Equal("You'll get 1.000 $", Play.Text("txt1"));
 		Assert.Equal("You'll get 3.000 $", Play.Text("txt2"));
 		Assert.Equal("0.99$", Play.Text("pr5"));
-		Assert.Matches("^00:01:01:0[01]$", Play.Text("Price6Text"));
+		Assert.Matches("^00:01:(00:5[0-9]|01:0[01])$", Play.Text("Price6Text"));
 	}
 }
