@@ -75,24 +75,16 @@ public class BusinessScreenTests
 		Assert.Equal("540 $", Play.Text("money"));
 	}
 
-	static void Sequence(params string[] images)
-	{
-		foreach (string image in images)
-		{
-			Engine.Tap(image);
-		}
-	}
-
 	[Fact]
 	public void TheHiddenTapSequencePaysTenMillionForEachImg143TapAndStartsOverWhenBroken()
 	{
 		Play.Fresh("en-US");
 		Screens.Load("business");
 
-		Sequence("img132", "img143", "img143", "img143", "img133", "img123", "img112", "img142", "img142", "img113", "img113", "img112", "img131", "img142");
+		Play.Tap("img132", "img143", "img143", "img143", "img133", "img123", "img112", "img142", "img142", "img113", "img113", "img112", "img131", "img142");
 		Assert.Equal(30000000, ststic.money);
 
-		Sequence("img132", "img143", "img133", "img123", "img141", "img112", "img142", "img142", "img113", "img113", "img112", "img131", "img142");
+		Play.Tap("img132", "img143", "img133", "img123", "img141", "img112", "img142", "img142", "img113", "img113", "img112", "img131", "img142");
 		Assert.Equal(30000000, ststic.money);
 	}
 

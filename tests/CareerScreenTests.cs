@@ -3,14 +3,6 @@ using Xunit;
 
 public class CareerScreenTests
 {
-	static void Tap(params string[] buttons)
-	{
-		foreach (string button in buttons)
-		{
-			Engine.Tap(button);
-		}
-	}
-
 	[Fact]
 	public void ANewPlayerStartsTheFirstCourseFreeAndSeesItsCountdown()
 	{
@@ -51,13 +43,13 @@ public class CareerScreenTests
 		Play.Fresh("en-US", "edu=2", "money=299999");
 		Screens.Load("education");
 
-		Tap("edu4but", "edu2but");
+		Play.Tap("edu4but", "edu2but");
 		Assert.Equal(299999, ststic.money);
 		ststic.money = 99999;
-		Tap("edu3but");
+		Play.Tap("edu3but");
 		Assert.Equal(99999, ststic.money);
 		ststic.money = 100000;
-		Tap("edu3but");
+		Play.Tap("edu3but");
 		Assert.Equal(0, ststic.money);
 		Assert.Equal(1, PlayerPrefs.GetInt("edu3"));
 		Assert.Equal(0, PlayerPrefs.GetInt("edu2") + PlayerPrefs.GetInt("edu4"));
@@ -69,7 +61,7 @@ public class CareerScreenTests
 		Play.Fresh("en-US", "edu=5", "job=3", "money=100000", "clickmoney=10");
 		Screens.Load("job");
 
-		Tap("edu4but", "edu5but");
+		Play.Tap("edu4but", "edu5but");
 
 		Assert.Equal(5, ststic.job);
 		Assert.Equal(10 + 75 + 250, ststic.clickmoney);
@@ -88,7 +80,7 @@ public class CareerScreenTests
 		Screens.Load("job");
 		Assert.Equal(Screens.colours["colon"], Play.Colour("edu7but"));
 
-		Tap("edu7but");
+		Play.Tap("edu7but");
 		Assert.Equal(7, ststic.job);
 		Assert.Equal(0, ststic.money);
 	}
@@ -98,12 +90,12 @@ public class CareerScreenTests
 	{
 		Play.Fresh("en-US", "edu=4", "job=4", "money=99999");
 		Screens.Load("job");
-		Tap("edu1but", "edu6but", "edu5but");
+		Play.Tap("edu1but", "edu6but", "edu5but");
 		Assert.Equal(4, ststic.job);
 
 		Play.Fresh("en-US", "edu=4", "job=4", "money=100000");
 		Screens.Load("job");
-		Tap("edu5but");
+		Play.Tap("edu5but");
 		Assert.Equal(4, ststic.job);
 		Assert.Equal(100000, ststic.money);
 	}
@@ -114,7 +106,7 @@ public class CareerScreenTests
 		Play.Fresh("en-US", "money=13000000000", "vl=29000", "clickmoney=10");
 		Screens.Load("politics");
 
-		Tap("edu1but", "edu2but");
+		Play.Tap("edu1but", "edu2but");
 
 		Assert.Equal(2, ststic.polit);
 		Assert.Equal(1010, ststic.clickmoney);
@@ -134,12 +126,12 @@ public class CareerScreenTests
 	{
 		Play.Fresh("en-US", "money=10000000000", "vl=28999", "polit=1");
 		Screens.Load("politics");
-		Tap("edu3but", "edu2but");
+		Play.Tap("edu3but", "edu2but");
 		Assert.Equal(1, ststic.polit);
 
 		Play.Fresh("en-US", "money=9999999999", "vl=29000", "polit=1");
 		Screens.Load("politics");
-		Tap("edu2but");
+		Play.Tap("edu2but");
 		Assert.Equal(1, ststic.polit);
 		Assert.Equal(9999999999, ststic.money);
 	}

@@ -46,6 +46,17 @@ static class Play
 		return t.Second + t.Minute * 60 + t.Hour * 3600 + t.DayOfYear * 86400 + (t.Year - 2015) * 31104000 + fromNow;
 	}
 
+	/// <summary>
+	/// Taps the objects one after another.
+	/// </summary>
+	public static void Tap(params string[] names)
+	{
+		foreach (string name in names)
+		{
+			Engine.Tap(name);
+		}
+	}
+
 	public static string Text(string name)
 	{
 		return GameObject.Find(name).GetComponent<Text>().text;

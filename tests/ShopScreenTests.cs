@@ -16,10 +16,7 @@ public class ShopScreenTests
 		Play.Fresh("en-US", "money=100", "totalmoney=3000");
 		Screens.Load("shop");
 
-		foreach (string button in new[] { "edu1but", "edu2but", "edu3but", "edu4but", "edu5but", "edu6but", "edu7but", "edu8but" })
-		{
-			Engine.Tap(button);
-		}
+		Play.Tap("edu1but", "edu2but", "edu3but", "edu4but", "edu5but", "edu6but", "edu7but", "edu8but");
 		Buy("edu3but");
 
 		Assert.Equal(100, ststic.money);
