@@ -1337,17 +1337,17 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 // With UpzpActive equal to 1 the same amount is added once more. The base 270 from
                 // the example above becomes 540.
                 if (ststic.upzp == 1) {
-                    ststic.money += ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
-                    ststic.totalmoney += ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
+                    ststic.money += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
+                    ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
                 }
                 // With upall equal to 1 the amount is added twice more. Together with UpzpActive a
                 // tap pays four times the base: 270 becomes 810 with upall alone and 1080 with
                 // both.
                 if (ststic.upall == 1) {
-                    ststic.money += ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
-                    ststic.totalmoney += ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
-                    ststic.money+= ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
-                    ststic.totalmoney += ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
+                    ststic.money += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
+                    ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
+                    ststic.money+= ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
+                    ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
                 }
                 GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб.";
                 if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian) {

@@ -94,7 +94,7 @@ public class first : MonoBehaviour{
 		// percent. For example, 100 with 50% bonus and 10% fatigue gives 150 - 150*10/100 = 135.
 		// The same expression appears in the tap handler and in sec, so all three must change
 		// together.
-		totalclick = (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+		totalclick = (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
 		GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб. (за 1 клик)";
 		if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian){
 			GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $ (per 1 click)";
@@ -102,7 +102,7 @@ public class first : MonoBehaviour{
 
 		// The per-second total applies only bonussec and ignores fatigue. For example, 200 with
 		// 25% gives 250.
-		totalsec = ststic.moneypersec + ststic.moneypersec * ststic.bonussec/100;
+		totalsec = ststic.moneypersec + (long)ststic.moneypersec * ststic.bonussec/100;
 		GameObject.Find("Camera").GetComponent<first>().totsec.text = totalsec.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб. (за 1 сек)";
 		if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian){
 			GameObject.Find("Camera").GetComponent<first>().totsec.text = totalsec.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $ (per 1 sec)";
@@ -171,25 +171,25 @@ public class first : MonoBehaviour{
 				//при нажатии на человека будет запускаться анимация из "человека"
 				GameObject.Find("Job").GetComponent<Animation>().Play();
 				//увеличивает кросс-платформенные переменные на нужное количество денег клика
-				ststic.money = (ststic.money + (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100);
+				ststic.money = (ststic.money + (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100);
 				// Lifetime earnings grow by exactly what the balance gets, so the two lines must
 				// stay in step.
-				ststic.totalmoney = (ststic.totalmoney + (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100);
+				ststic.totalmoney = (ststic.totalmoney + (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100);
 
 				//если куплено Улучшение ЗП
 				if(ststic.upzp == 1){
 					//кросс-платформенные переменные увеличиваются на количество денег клика
-					ststic.money = (ststic.money + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
-					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.money = (ststic.money + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
 				}
 
 				//если куплено улучшения ко всему
 				if(ststic.upall == 1){
 					//кросс-платформенные переменные увеличиваются на количество денег клика
-					ststic.money = (ststic.money + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
-					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
-					ststic.money = (ststic.money + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
-					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.money = (ststic.money + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.money = (ststic.money + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
 				}
 				//будут обновлены переменные на экране
 				GameObject.Find("Camera").GetComponent<first>().MoneyText.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб.";
@@ -250,7 +250,7 @@ public class first : MonoBehaviour{
 		//повторение усталости, для выведения числового значения
 		GameObject.Find("Camera").GetComponent<first>().usttxt.text = ststic.Standing.ToString() + "%";
 		//пересчёт итога за клик с учётом усталости
-		totalclick = (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+		totalclick = (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
 		GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб. (за 1 клик)";
 		if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian){
 			GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $ (per 1 click)";

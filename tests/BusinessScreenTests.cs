@@ -73,6 +73,11 @@ public class BusinessScreenTests
 
 		Assert.Equal(540, ststic.money);
 		Assert.Equal("540 $", Play.Text("money"));
+
+		Play.Fresh("en-US", "clickmoney=1000000", "bonus=3000", "upzp=1");
+		Screens.Load("business");
+		Engine.Tap("bot3");
+		Assert.Equal(2 * 31000000L, ststic.money);
 	}
 
 	[Fact]

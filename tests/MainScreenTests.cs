@@ -42,12 +42,14 @@ public class MainScreenTests
 	[InlineData(100000, 544000 + 2592000 + 1620000 + 1836000)]
 	[InlineData(300000, 612000 + 6912000 + 2592000 + 1620000 + 1836000)]
 	[InlineData(500000, 2592000 + 6912000 + 2592000 + 1620000 + 1836000)]
-	public void TimeAwayIsPaidAtTheOfflineTiersAndNotPastFiveDays(int away, long paid)
+	[InlineData(1000, 1000 * 26350000L, 1000000, 3000)]
+	public void TimeAwayIsPaidAtTheOfflineTiersAndNotPastFiveDays(int away, long paid, int moneypersec = 100, int bonussec = 0)
 	{
-		Play.Fresh("en-US", "moneypersec=100", Play.Away(away));
+		Play.Fresh("en-US", "moneypersec=" + moneypersec, "bonussec=" + bonussec, Play.Away(away));
 		Screens.Load("main");
 
-		Assert.InRange(ststic.money, paid, paid + 85);
+		// A second may pass while the screen loads.
+		Assert.InRange(ststic.money, paid, paid + (moneypersec + (long)moneypersec * bonussec / 100) * 85 / 100);
 		Assert.Equal(ststic.money, ststic.totalmoney);
 	}
 
@@ -56,9 +58,10 @@ public class MainScreenTests
 	[InlineData(1, 0, 24)]
 	[InlineData(0, 1, 36)]
 	[InlineData(1, 1, 48)]
-	public void TappingTheWorkerPaysTheSalaryWithBonusFatigueAndBoosts(int upzp, int upall, long perTap)
+	[InlineData(1, 1, 4 * 24800000L, 1000000, 3000)]
+	public void TappingTheWorkerPaysTheSalaryWithBonusFatigueAndBoosts(int upzp, int upall, long perTap, int clickmoney = 10, int bonus = 50)
 	{
-		Play.Fresh("en-US", "money=7", "clickmoney=10", "bonus=50", "ust=20", "upzp=" + upzp, "upall=" + upall);
+		Play.Fresh("en-US", "money=7", "clickmoney=" + clickmoney, "bonus=" + bonus, "ust=20", "upzp=" + upzp, "upall=" + upall);
 		Screens.Load("main");
 
 		for (int i = 0; i < 3; i++)
@@ -68,7 +71,7 @@ public class MainScreenTests
 
 		Assert.Equal(7 + 3 * perTap, ststic.money);
 		Assert.Equal(3 * perTap, ststic.totalmoney);
-		Assert.Equal(ststic.money + " $", Play.Text("MoneyText"));
+		Assert.Equal(ststic.money.ToString("##,#", System.Globalization.CultureInfo.CreateSpecificCulture("el-GR")) + " $", Play.Text("MoneyText"));
 	}
 
 	[Fact]
@@ -97,9 +100,10 @@ public class MainScreenTests
 	[InlineData("", 110)]
 	[InlineData("upd=1", 220)]
 	[InlineData("upall=1", 110 + 275)]
-	public void EachSecondPaysTheDividendsAndSavesTheGame(string boost, long perSecond)
+	[InlineData("upd=1", 2 * 31000000L, 1000000, 3000)]
+	public void EachSecondPaysTheDividendsAndSavesTheGame(string boost, long perSecond, int moneypersec = 100, int bonussec = 10)
 	{
-		Play.Fresh("en-US", "moneypersec=100", "bonussec=10", boost, "updtime=" + Play.Stamp(600), "upalltime=" + Play.Stamp(600), Play.Away(0));
+		Play.Fresh("en-US", "moneypersec=" + moneypersec, "bonussec=" + bonussec, boost, "updtime=" + Play.Stamp(600), "upalltime=" + Play.Stamp(600), Play.Away(0));
 		Screens.Load("main");
 		long opened = ststic.money;
 
