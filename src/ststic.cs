@@ -106,6 +106,8 @@ public class ststic : MonoBehaviour {
 		{
 			time = 0;
 		}
+		// The tiers below take their spans off time, so the whole absence is kept for Standing.
+		int away = time;
 		// The offline rate per second is moneypersec plus bonussec percent, with integer division.
 		// Tiers pay 85% for the first 21600 s, 75% for the next 21600, 60% for the next 43200, 40%
 		// for the next 172800 and 15% for the next 172800. Nothing is paid past 432000 s. Example:
@@ -187,11 +189,11 @@ public class ststic : MonoBehaviour {
 		}
 
 
-		// Integer division takes one point per 180 seconds held in time, and the result is floored
-		// at 0.
+		// Integer division takes one point per 180 seconds of the whole absence, and the result is
+		// floored at 0.
 		if (Standing > 0)
 		{
-			Standing -= time / 60 / 3;
+			Standing -= away / 60 / 3;
 		if (Standing < 0) { Standing = 0; }
 
 		}

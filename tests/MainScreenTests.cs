@@ -45,12 +45,14 @@ public class MainScreenTests
 	[InlineData(1000, 1000 * 26350000L, 1000000, 3000)]
 	public void TimeAwayIsPaidAtTheOfflineTiersAndNotPastFiveDays(int away, long paid, int moneypersec = 100, int bonussec = 0)
 	{
-		Play.Fresh("en-US", "moneypersec=" + moneypersec, "bonussec=" + bonussec, Play.Away(away));
+		Play.Fresh("en-US", "moneypersec=" + moneypersec, "bonussec=" + bonussec, "ust=100", Play.Away(away));
 		Screens.Load("main");
 
 		// A second may pass while the screen loads.
 		Assert.InRange(ststic.money, paid, paid + (moneypersec + (long)moneypersec * bonussec / 100) * 85 / 100);
 		Assert.Equal(ststic.money, ststic.totalmoney);
+		// Fatigue falls a point per 180 s of the whole time away.
+		Assert.Equal(Math.Max(0, 100 - away / 180), ststic.Standing);
 	}
 
 	[Theory]
