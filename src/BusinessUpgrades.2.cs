@@ -1359,7 +1359,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 if (ststic.firstclick) {
                     // Builds a seconds count from the date fields. Only its difference from
                     // timenow at the end of the window is used.
-                    ststic.firstclicktime = DateTime.Now.Second + DateTime.Now.Minute * 60 + DateTime.Now.Hour * 3600 + DateTime.Now.DayOfYear * 3600 * 24 + (DateTime.Now.Year - 2015) * 3600 * 24 * 360;
+                    ststic.firstclicktime = DateTime.Now.Second + DateTime.Now.Minute * 60 + DateTime.Now.Hour * 3600 + DateTime.Now.DayOfYear * 3600 * 24 + (new DateTime(DateTime.Now.Year, 1, 1) - new DateTime(2015, 1, 1)).Days * 3600 * 24;
                     ststic.firstclick = false;
                 }
                 // Every 75 taps close a window. If those 75 came within 120 seconds of the
@@ -1368,7 +1368,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 // 12:02:05 (125 seconds) leaves it as it is. Nothing in this handler lowers
                 // Standing.
                 if (ststic.x == 75) {
-                    ststic.timenow = DateTime.Now.Second + DateTime.Now.Minute * 60 + DateTime.Now.Hour * 3600 + DateTime.Now.DayOfYear * 3600 * 24 + (DateTime.Now.Year - 2015) * 3600 * 24 * 360;
+                    ststic.timenow = DateTime.Now.Second + DateTime.Now.Minute * 60 + DateTime.Now.Hour * 3600 + DateTime.Now.DayOfYear * 3600 * 24 + (new DateTime(DateTime.Now.Year, 1, 1) - new DateTime(2015, 1, 1)).Days * 3600 * 24;
                     ststic.x = 0;
                     // Re-arming firstclick makes the next tap start a new window, so windows
                     // follow each other without overlap.

@@ -202,15 +202,15 @@ public class first : MonoBehaviour{
 				ststic.x++;
 				//если клик первый, то запоминается, когда был первый клик
 				if(ststic.firstclick){
-					// The timestamp counts seconds, treating every year as 360 days of 86400
-					// seconds (31104000). Only the difference of two such stamps is used. For
-					// example, 12:00:00 and 12:01:30 on the same day are 90 apart.
-					ststic.firstclicktime = DateTime.Now.Second + DateTime.Now.Minute*60 + DateTime.Now.Hour*3600 + DateTime.Now.DayOfYear*86400 + (DateTime.Now.Year - 2015)*31104000;
+					// The timestamp counts seconds from the start of 2015, each year at its real
+					// length. Only the difference of two such stamps is used. For example,
+					// 12:00:00 and 12:01:30 on the same day are 90 apart.
+					ststic.firstclicktime = DateTime.Now.Second + DateTime.Now.Minute*60 + DateTime.Now.Hour*3600 + DateTime.Now.DayOfYear*86400 + (new DateTime(DateTime.Now.Year, 1, 1) - new DateTime(2015, 1, 1)).Days*86400;
 					ststic.firstclick = false;
 				}
 				//если кликов 75, то запоминается, когда был 75ый клик
 				if(ststic.x == 75){
-					ststic.timenow = DateTime.Now.Second + DateTime.Now.Minute*60 + DateTime.Now.Hour*3600 + DateTime.Now.DayOfYear*86400 + (DateTime.Now.Year - 2015)*31104000;
+					ststic.timenow = DateTime.Now.Second + DateTime.Now.Minute*60 + DateTime.Now.Hour*3600 + DateTime.Now.DayOfYear*86400 + (new DateTime(DateTime.Now.Year, 1, 1) - new DateTime(2015, 1, 1)).Days*86400;
 					ststic.x = 0;
 					ststic.firstclick = true;
 					//если кликов 75 меньше чем за 2 минуты, то появляется усталость

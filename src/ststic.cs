@@ -74,7 +74,7 @@ public class ststic : MonoBehaviour {
 		job = PlayerPrefs.GetInt("job");
 		polit = PlayerPrefs.GetInt("polit");
 		Standing = PlayerPrefs.GetInt("ust");
-		sound = PlayerPrefs.GetInt("sound");
+		sound = PlayerPrefs.GetInt("sound", 1);
 		rectime = PlayerPrefs.GetInt("rectime");
 
 		upzp = PlayerPrefs.GetInt("upzp");
@@ -95,9 +95,10 @@ public class ststic : MonoBehaviour {
 		}
 		
 		// Seconds since the last saved timestamp, built from each field with borrows. Example:
-		// saved 23:59:50, now 00:00:10 the next day gives -40 - 3540 - 82800 + 86400 = 20. A year
-		// counts 31104000, which is 360 × 86400.
-		time = ((DateTime.Now.Second - PlayerPrefs.GetInt("second")) + ((DateTime.Now.Minute - PlayerPrefs.GetInt("minute")) * 60) + ((DateTime.Now.Hour - PlayerPrefs.GetInt("hour")) * 3600) + ((DateTime.Now.DayOfYear - PlayerPrefs.GetInt("day")) * 86400) + ((DateTime.Now.Year - PlayerPrefs.GetInt("year")) * 31104000));
+		// saved 23:59:50, now 00:00:10 the next day gives -40 - 3540 - 82800 + 86400 = 20. Years
+		// count from one New Year to the next at their real length. A save without a stamp reads
+		// as stamped now, so it has been away no time.
+		time = ((DateTime.Now.Second - PlayerPrefs.GetInt("second", DateTime.Now.Second)) + ((DateTime.Now.Minute - PlayerPrefs.GetInt("minute", DateTime.Now.Minute)) * 60) + ((DateTime.Now.Hour - PlayerPrefs.GetInt("hour", DateTime.Now.Hour)) * 3600) + ((DateTime.Now.DayOfYear - PlayerPrefs.GetInt("day", DateTime.Now.DayOfYear)) * 86400) + ((new DateTime(DateTime.Now.Year, 1, 1) - new DateTime(PlayerPrefs.GetInt("year", DateTime.Now.Year), 1, 1)).Days * 86400));
 
 
 		// A clock moved backwards gives a negative gap, and clamping it keeps the payout from
@@ -227,7 +228,7 @@ public class ststic : MonoBehaviour {
 
 	if (divid == 1)
 		{
-			time = ((DateTime.Now.Second - PlayerPrefs.GetInt("second")) + ((DateTime.Now.Minute - PlayerPrefs.GetInt("minute")) * 60) + ((DateTime.Now.Hour - PlayerPrefs.GetInt("hour")) * 3600) + ((DateTime.Now.DayOfYear - PlayerPrefs.GetInt("day")) * 86400) + ((DateTime.Now.Year - PlayerPrefs.GetInt("year")) * 31104000));
+			time = ((DateTime.Now.Second - PlayerPrefs.GetInt("second", DateTime.Now.Second)) + ((DateTime.Now.Minute - PlayerPrefs.GetInt("minute", DateTime.Now.Minute)) * 60) + ((DateTime.Now.Hour - PlayerPrefs.GetInt("hour", DateTime.Now.Hour)) * 3600) + ((DateTime.Now.DayOfYear - PlayerPrefs.GetInt("day", DateTime.Now.DayOfYear)) * 86400) + ((new DateTime(DateTime.Now.Year, 1, 1) - new DateTime(PlayerPrefs.GetInt("year", DateTime.Now.Year), 1, 1)).Days * 86400));
 			// Each tick saves a timestamp, so the gap is normally about 1. Only a pause of 5 to
 			// 24999 s between ticks, such as time in the background, is paid, at the 85% rate.
 			if (time > 4 && time < 25000)

@@ -326,11 +326,11 @@ namespace UnityEngine
 			}
 		}
 
-		public static int GetInt(string key)
+		public static int GetInt(string key, int defaultValue = 0)
 		{
 			string v;
 			int i;
-			return Values.TryGetValue(key, out v) && int.TryParse(v, out i) ? i : 0;
+			return Values.TryGetValue(key, out v) && int.TryParse(v, out i) ? i : defaultValue;
 		}
 
 		public static void SetInt(string key, int value)
