@@ -99,6 +99,12 @@ public class first : MonoBehaviour{
 		if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian){
 			GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $ (per 1 click)";
 		}
+		if(totalclick == 0){
+			GameObject.Find("Camera").GetComponent<first>().totclick.text = "0 руб. (за 1 клик)";
+			if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian){
+				GameObject.Find("Camera").GetComponent<first>().totclick.text = "0 $ (per 1 click)";
+			}
+		}
 
 		// The per-second total applies only bonussec and ignores fatigue. For example, 200 with
 		// 25% gives 250.
@@ -254,6 +260,12 @@ public class first : MonoBehaviour{
 		GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб. (за 1 клик)";
 		if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian){
 			GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $ (per 1 click)";
+		}
+		if(totalclick == 0){
+			GameObject.Find("Camera").GetComponent<first>().totclick.text = "0 руб. (за 1 клик)";
+			if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian){
+				GameObject.Find("Camera").GetComponent<first>().totclick.text = "0 $ (per 1 click)";
+			}
 		}
 		//повторение проверки влияния
 		if (ststic.VipLevel >= 25000){

@@ -16,7 +16,7 @@ public class help : MonoBehaviour
     void Start()
     {
 		// el-GR uses "." as the group separator, so 1234567 shows as "1.234.567"; "##,#" shows
-		// zero as an empty string.
+		// zero as an empty string, which sec replaces with a written-out zero.
 		GameObject.Find ("Camera").GetComponent<help>().money.text = ststic.money.ToString ("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб.";
         // Russian, Belarusian and Ukrainian keep the rouble text; every other language overwrites
         // it just below.
@@ -54,6 +54,14 @@ public class help : MonoBehaviour
         if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian)
         {
             GameObject.Find("Camera").GetComponent<help>().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
+        }
+        if (ststic.money == 0)
+        {
+            GameObject.Find("Camera").GetComponent<help>().money.text = "0 руб.";
+            if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian)
+            {
+                GameObject.Find("Camera").GetComponent<help>().money.text = "0 $";
+            }
         }
     }
 }

@@ -70,7 +70,7 @@ public class polit : MonoBehaviour
 
 	/// <summary>
 	/// Repeats the balance formatting from Start once a second: "руб." for Russian, Ukrainian and
-	/// Belarusian, "$" otherwise.
+	/// Belarusian, "$" otherwise. A zero balance is written out, since "##,#" leaves it empty.
 	/// </summary>
 	void sec()
 	{
@@ -78,6 +78,13 @@ public class polit : MonoBehaviour
 		if (Application.systemLanguage != SystemLanguage.Russian
 		    && Application.systemLanguage != SystemLanguage.Ukrainian && Application.systemLanguage != SystemLanguage.Belarusian) {
 			GameObject.Find ("Camera").GetComponent<polit>().money.text = ststic.money.ToString ("##,#", System.Globalization.CultureInfo.CreateSpecificCulture ("el-GR")) + " $";
+		}
+		if (ststic.money == 0) {
+			GameObject.Find ("Camera").GetComponent<polit>().money.text = "0 руб.";
+			if (Application.systemLanguage != SystemLanguage.Russian
+			    && Application.systemLanguage != SystemLanguage.Ukrainian && Application.systemLanguage != SystemLanguage.Belarusian) {
+				GameObject.Find ("Camera").GetComponent<polit>().money.text = "0 $";
+			}
 		}
 	}
 
