@@ -35,6 +35,16 @@ public class CareerScreenTests
 		Engine.Wait(1);
 		Assert.Equal("0", Play.Saved("edu4"));
 		Assert.Equal("4", Play.Saved("edu"));
+
+		foreach (int course in new[] { 6, 7, 8 })
+		{
+			Play.Fresh("en-US", "edu=" + (course - 1), "edu" + course + "=1", "edutime=1", "clickmoney=40");
+			Screens.Load("education");
+			Engine.Wait(0.1f);
+			Assert.Equal(course, ststic.edu);
+			Assert.Equal(ststic.clickmoney, PlayerPrefs.GetInt("clickmoney"));
+			Assert.Equal(ststic.bonus, PlayerPrefs.GetInt("bonus"));
+		}
 	}
 
 	[Fact]
@@ -119,6 +129,16 @@ public class CareerScreenTests
 		Engine.Wait(1);
 		Assert.Equal("2", Play.Saved("polit"));
 		Assert.Equal("9600", Play.Saved("rectime"));
+
+		Play.Fresh("en-US", "money=4148000000000", "vl=69000", "clickmoney=10");
+		Screens.Load("politics");
+		for (int post = 1; post <= 8; post++)
+		{
+			Engine.Tap("edu" + post + "but");
+			Assert.Equal(post, ststic.polit);
+			Assert.Equal(ststic.clickmoney, PlayerPrefs.GetInt("clickmoney"));
+			Assert.Equal(ststic.bonus, PlayerPrefs.GetInt("bonus"));
+		}
 	}
 
 	[Fact]
