@@ -1334,13 +1334,13 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 // totalmoney gets the same amount as money. Purchases in the upgrade cases
                 // subtract only from money, so totalmoney keeps everything ever earned.
                 ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
-                // With UpzpActive equal to 1 the same amount is added once more. The base 270 from
+                // With upzp equal to 1 the same amount is added once more. The base 270 from
                 // the example above becomes 540.
                 if (ststic.upzp == 1) {
                     ststic.money += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
                     ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
                 }
-                // With upall equal to 1 the amount is added twice more. Together with UpzpActive a
+                // With upall equal to 1 the amount is added twice more. Together with upzp a
                 // tap pays four times the base: 270 becomes 810 with upall alone and 1080 with
                 // both.
                 if (ststic.upall == 1) {
