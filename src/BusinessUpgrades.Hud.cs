@@ -26,7 +26,7 @@ public partial class BusinessUpgrades : MonoBehaviour
             }
         }
         // The threshold is inclusive: exactly 25000 already enables the button.
-        if (ststic.VipLevel >= 25000)
+        if (ststic.authority >= 25000)
         {
             GameObject.Find("bot5").GetComponent<Image>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colon; GameObject.Find("poltxt").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().notcol;
         }

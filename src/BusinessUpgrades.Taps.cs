@@ -20,19 +20,19 @@ public partial class BusinessUpgrades : MonoBehaviour {
     public void OnMouseUpAsButton() {
         // Upgrade cases are named "img" plus business number (1 to 14) plus tier (1 to 3),
         // matching fields such as Business10Tier1Level for img101. Each has the same shape:
-        // Chapter step, money and availability check, feedback, stat gains, charge, level up, new
+        // sequence step, money and availability check, feedback, stat gains, charge, level up, new
         // price, labels, save.
         switch(gameObject.name) {
             case "img11":
-                // Plain upgrade cases set Chapter to 0 before the affordability check. Even a tap
+                // Plain upgrade cases set sequencestep to 0 before the affordability check. Even a tap
                 // that buys nothing breaks the sequence kept by the img112, img113, img123,
                 // img131, img132, img133, img142 and img143 cases.
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 // A purchase needs enough money and the label Text111 set exactly to colred. The
                 // label color serves as the availability flag, and nothing in this handler changes
                 // it, so whatever marks the upgrade available must set that same Color. The &&
                 // short-circuits, so the label is not looked up when money is short. A tap that
-                // fails either test does only the Chapter step: no sound, no animation, no save.
+                // fails either test does only the sequence step: no sound, no animation, no save.
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price11 && GameObject.Find("Text111").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         // Plays only when ststic.sound is 1; any other value mutes purchases.
@@ -42,7 +42,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     // purchase.
                     GameObject.Find("img11").GetComponent<Animation>().Play();
                     ststic.clickmoney += 1;
-                    ststic.VipLevel += 1;
+                    ststic.authority += 1;
                     // The charge uses the current price before the level and price change below.
                     // Doing it after the recalculation would charge the next, higher price.
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price11;
@@ -76,7 +76,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("lvl11", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business1Tier1Level);
                     // This shared tail saves only vl, clickmoney, moneypersec and money. Cases
                     // that change bonus or bonussec add their own SetInt for those keys.
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     // PlayerPrefs has only int, float and string setters, so money is written as
@@ -86,14 +86,14 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img12":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price12 && GameObject.Find("Text121").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
                     }
                     GameObject.Find("img12").GetComponent<Animation>().Play();
                     ststic.moneypersec += 1;
-                    ststic.VipLevel = ststic.VipLevel+ 1;
+                    ststic.authority = ststic.authority+ 1;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price12;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business1Tier2Level += 1;
                     // Tier 2 of business 1 uses the same 1.143 growth as tier 1. The two tiers
@@ -106,7 +106,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl12", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business1Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -114,7 +114,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img13":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price13 && GameObject.Find("Text131").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -122,7 +122,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img13").GetComponent<Animation>().Play();
                     ststic.clickmoney += 2;
                     ststic.moneypersec = ststic.moneypersec + 2;
-                    ststic.VipLevel = ststic.VipLevel+ 2;
+                    ststic.authority = ststic.authority+ 2;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price13;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business1Tier3Level += 1;
                     // Tier 3 raises clickmoney and moneypersec by 2 each, so both values it saves
@@ -135,7 +135,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl13", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business1Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -143,7 +143,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img21":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price21 && GameObject.Find("Text211").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -151,7 +151,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img21").GetComponent<Animation>().Play();
                     ststic.clickmoney += 4;
                     ststic.moneypersec = ststic.moneypersec+ 2;
-                    ststic.VipLevel = ststic.VipLevel+ 4;
+                    ststic.authority = ststic.authority+ 4;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price21;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier1Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price21 = price(Convert.ToInt64 (Business2Tier1BaseCost * Mathf.Pow (1.143f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier1Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier1Level / x / 100f + 1)));
@@ -162,7 +162,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl21", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -170,7 +170,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img22":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price22 && GameObject.Find("Text221").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -178,7 +178,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img22").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 5;
                     ststic.moneypersec = ststic.moneypersec+ 1;
-                    ststic.VipLevel = ststic.VipLevel+ 4;
+                    ststic.authority = ststic.authority+ 4;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price22;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price22 = price(Convert.ToInt64 (Business2Tier2BaseCost * Mathf.Pow (1.143f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier2Level / x / 100f + 1)));
@@ -189,7 +189,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl22", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -197,7 +197,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img23":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price23 && GameObject.Find("Text231").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -205,7 +205,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img23").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 1;
                     ststic.moneypersec = ststic.moneypersec+ 3;
-                    ststic.VipLevel = ststic.VipLevel+ 2;
+                    ststic.authority = ststic.authority+ 2;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price23;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price23 = price(Convert.ToInt64 (Business2Tier3BaseCost * Mathf.Pow (1.143f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier3Level / x / 100f + 1)));
@@ -216,7 +216,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl23", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business2Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -224,7 +224,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img31":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price31 && GameObject.Find("Text311").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -232,7 +232,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img31").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 10;
                     ststic.moneypersec = ststic.moneypersec+ 5;
-                    ststic.VipLevel = ststic.VipLevel+ 5;
+                    ststic.authority = ststic.authority+ 5;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price31;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business3Tier1Level += 1;
                     // Businesses 3 to 5 use growth 1.147. At level 10 that is about 3.94 times the
@@ -245,7 +245,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl31", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business3Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -253,7 +253,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img32":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price32 && GameObject.Find("Text321").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -261,7 +261,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img32").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 8;
                     ststic.moneypersec = ststic.moneypersec+ 4;
-                    ststic.VipLevel = ststic.VipLevel+ 5;
+                    ststic.authority = ststic.authority+ 5;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price32;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business3Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price32 = price(Convert.ToInt64 (Business3Tier2BaseCost * Mathf.Pow (1.147f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business3Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business3Tier2Level / x / 100f + 1)));
@@ -272,7 +272,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl32", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business3Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -280,7 +280,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img33":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price33 && GameObject.Find("Text331").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -288,7 +288,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img33").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 12;
                     ststic.moneypersec = ststic.moneypersec+ 8;
-                    ststic.VipLevel = ststic.VipLevel+ 5;
+                    ststic.authority = ststic.authority+ 5;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price33;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business3Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price33 = price(Convert.ToInt64 (Business3Tier3BaseCost * Mathf.Pow (1.147f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business3Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business3Tier3Level / x / 100f + 1)));
@@ -299,7 +299,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl33", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business3Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -307,17 +307,17 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img41":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price41 && GameObject.Find("Text411").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
                     }
                     GameObject.Find("img41").GetComponent<Animation>().Play();
                     // bonus adds a percentage to click income in the bot3 case. Each point is 1%,
-                    // so with clickmoney 200 one point adds 2 per tap before the Standing cut.
+                    // so with clickmoney 200 one point adds 2 per tap before the fatigue cut.
                     ststic.bonus += 1;
                     ststic.moneypersec = ststic.moneypersec+ 8;
-                    ststic.VipLevel = ststic.VipLevel;
+                    ststic.authority = ststic.authority;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price41;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier1Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price41 = price(Convert.ToInt64 (Business4Tier1BaseCost * Mathf.Pow (1.147f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier1Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier1Level / x / 100f + 1)));
@@ -328,7 +328,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl41", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     // bonus changed above, so it is saved under its own key in addition to the
@@ -339,7 +339,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img42":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price42 && GameObject.Find("Text421").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -347,7 +347,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img42").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 5;
                     ststic.moneypersec = ststic.moneypersec+ 10;
-                    ststic.VipLevel = ststic.VipLevel+ 7;
+                    ststic.authority = ststic.authority+ 7;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price42;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price42 = price(Convert.ToInt64 (Business4Tier2BaseCost * Mathf.Pow (1.147f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier2Level / x / 100f + 1)));
@@ -358,7 +358,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl42", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -366,7 +366,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img43":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price43 && GameObject.Find("Text431").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -374,7 +374,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img43").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 8;
                     ststic.moneypersec = ststic.moneypersec+ 8;
-                    ststic.VipLevel = ststic.VipLevel+ 8;
+                    ststic.authority = ststic.authority+ 8;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price43;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price43 = price(Convert.ToInt64 (Business4Tier3BaseCost * Mathf.Pow (1.147f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier3Level / x / 100f + 1)));
@@ -385,7 +385,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl43", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business4Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -393,7 +393,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img51":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price51 && GameObject.Find("Text511").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -401,7 +401,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img51").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 20;
                     ststic.moneypersec = ststic.moneypersec+ 10;
-                    ststic.VipLevel = ststic.VipLevel;
+                    ststic.authority = ststic.authority;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price51;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier1Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price51 = price(Convert.ToInt64 (Business5Tier1BaseCost * Mathf.Pow (1.147f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier1Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier1Level / x / 100f + 1)));
@@ -412,7 +412,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl51", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -420,7 +420,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img52":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price52 && GameObject.Find("Text521").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -428,7 +428,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img52").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 10;
                     ststic.moneypersec = ststic.moneypersec+ 10;
-                    ststic.VipLevel = ststic.VipLevel+ 10;
+                    ststic.authority = ststic.authority+ 10;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price52;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price52 = price(Convert.ToInt64 (Business5Tier2BaseCost * Mathf.Pow (1.147f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier2Level / x / 100f + 1)));
@@ -439,7 +439,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl52", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -447,7 +447,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img53":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price53 && GameObject.Find("Text531").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -455,7 +455,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img53").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 15;
                     ststic.moneypersec = ststic.moneypersec+ 17;
-                    ststic.VipLevel = ststic.VipLevel+ 12;
+                    ststic.authority = ststic.authority+ 12;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price53;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price53 = price(Convert.ToInt64 (Business5Tier3BaseCost * Mathf.Pow (1.147f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier3Level / x / 100f + 1)));
@@ -466,7 +466,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl53", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business5Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -474,7 +474,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img61":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price61 && GameObject.Find("Text611").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -484,7 +484,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     // bonussec changes here instead of clickmoney. It is written to its own key at
                     // the end of this case.
                     ststic.bonussec += 2;
-                    ststic.VipLevel += 15;
+                    ststic.authority += 15;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price61;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business6Tier1Level += 1;
                     // Business 6 uses growth 1.155.
@@ -496,7 +496,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl61", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business6Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -506,7 +506,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img62":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price62 && GameObject.Find("Text621").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -514,7 +514,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img62").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 35;
                     ststic.moneypersec = ststic.moneypersec+ 15;
-                    ststic.VipLevel = ststic.VipLevel+ 20;
+                    ststic.authority = ststic.authority+ 20;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price62;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business6Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price62 = price(Convert.ToInt64 (Business6Tier2BaseCost * Mathf.Pow (1.155f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business6Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business6Tier2Level / x / 100f + 1)));
@@ -525,7 +525,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl62", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business6Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -533,7 +533,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img63":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price63 && GameObject.Find("Text631").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -541,7 +541,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img63").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 50;
                     ststic.moneypersec = ststic.moneypersec;
-                    ststic.VipLevel = ststic.VipLevel+ 25;
+                    ststic.authority = ststic.authority+ 25;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price63;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business6Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price63 = price(Convert.ToInt64 (Business6Tier3BaseCost * Mathf.Pow (1.155f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business6Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business6Tier3Level / x / 100f + 1)));
@@ -552,7 +552,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl63", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business6Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -560,7 +560,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img71":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price71 && GameObject.Find("Text711").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -568,7 +568,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img71").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney;
                     ststic.moneypersec = ststic.moneypersec+ 35;
-                    ststic.VipLevel = ststic.VipLevel+ 20;
+                    ststic.authority = ststic.authority+ 20;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price71;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business7Tier1Level += 1;
                     // Business 7 uses growth 1.163.
@@ -580,7 +580,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl71", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business7Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -588,7 +588,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img72":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price72 && GameObject.Find("Text721").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -596,7 +596,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img72").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 40;
                     ststic.moneypersec = ststic.moneypersec+ 20;
-                    ststic.VipLevel = ststic.VipLevel;
+                    ststic.authority = ststic.authority;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price72;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business7Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price72 = price(Convert.ToInt64 (Business7Tier2BaseCost * Mathf.Pow (1.163f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business7Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business7Tier2Level / x / 100f + 1)));
@@ -607,7 +607,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl72", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business7Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -615,7 +615,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img73":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price73 && GameObject.Find("Text731").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -623,7 +623,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img73").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 60;
                     ststic.moneypersec = ststic.moneypersec;
-                    ststic.VipLevel = ststic.VipLevel+ 25;
+                    ststic.authority = ststic.authority+ 25;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price73;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business7Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price73 = price(Convert.ToInt64 (Business7Tier3BaseCost * Mathf.Pow (1.163f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business7Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business7Tier3Level / x / 100f + 1)));
@@ -634,7 +634,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl73", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business7Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -642,7 +642,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img81":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price81 && GameObject.Find("Text811").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -650,7 +650,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img81").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 70;
                     ststic.moneypersec = ststic.moneypersec+ 5;
-                    ststic.VipLevel = ststic.VipLevel+ 30;
+                    ststic.authority = ststic.authority+ 30;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price81;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business8Tier1Level += 1;
                     // Business 8 uses growth 1.172.
@@ -662,7 +662,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl81", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business8Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -670,7 +670,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img82":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price82 && GameObject.Find("Text821").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -680,7 +680,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     // skips clickmoney and moneypersec.
                     ststic.bonus += 3;
                     ststic.bonussec += 3;
-                    ststic.VipLevel += 30;
+                    ststic.authority += 30;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price82;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business8Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price82 = price(Convert.ToInt64 (Business8Tier2BaseCost * Mathf.Pow (1.172f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business8Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business8Tier2Level / x / 100f + 1)));
@@ -691,7 +691,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl82", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business8Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     string moneyString = ststic.money.ToString();
                     PlayerPrefs.SetString ("money", moneyString);
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
@@ -699,7 +699,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img83":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price83 && GameObject.Find("Text831").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -707,7 +707,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img83").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 125;
                     ststic.moneypersec = ststic.moneypersec;
-                    ststic.VipLevel = ststic.VipLevel+ 40;
+                    ststic.authority = ststic.authority+ 40;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price83;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business8Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price83 = price(Convert.ToInt64 (Business8Tier3BaseCost * Mathf.Pow (1.172f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business8Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business8Tier3Level / x / 100f + 1)));
@@ -718,7 +718,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl83", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business8Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -726,7 +726,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img91":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price91 && GameObject.Find("Text911").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -735,7 +735,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     // Adds 7% to click income through bonus, and 30 to moneypersec.
                     ststic.bonus += 7;
                     ststic.moneypersec = ststic.moneypersec+ 30;
-                    ststic.VipLevel = ststic.VipLevel+ 50;
+                    ststic.authority = ststic.authority+ 50;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price91;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business9Tier1Level += 1;
                     // Business 9 uses growth 1.182.
@@ -747,7 +747,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl91", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business9Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
@@ -756,7 +756,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img92":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price92 && GameObject.Find("Text921").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -764,7 +764,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img92").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 30;
                     ststic.moneypersec = ststic.moneypersec+ 100;
-                    ststic.VipLevel = ststic.VipLevel+ 75;
+                    ststic.authority = ststic.authority+ 75;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price92;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business9Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price92 = price(Convert.ToInt64 (Business9Tier2BaseCost * Mathf.Pow (1.182f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business9Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business9Tier2Level / x / 100f + 1)));
@@ -775,7 +775,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl92", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business9Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -783,7 +783,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img93":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price93 && GameObject.Find("Text931").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -791,7 +791,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img93").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 200;
                     ststic.moneypersec = ststic.moneypersec;
-                    ststic.VipLevel = ststic.VipLevel+ 80;
+                    ststic.authority = ststic.authority+ 80;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price93;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business9Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price93 = price(Convert.ToInt64 (Business9Tier3BaseCost * Mathf.Pow (1.182f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business9Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business9Tier3Level / x / 100f + 1)));
@@ -802,7 +802,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl93", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business9Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -810,7 +810,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img101":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price101 && GameObject.Find("Text1011").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -818,7 +818,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img101").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 100;
                     ststic.moneypersec = ststic.moneypersec+ 100;
-                    ststic.VipLevel = ststic.VipLevel+ 100;
+                    ststic.authority = ststic.authority+ 100;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price101;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business10Tier1Level += 1;
                     // Business 10 uses growth 1.195.
@@ -830,7 +830,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl101", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business10Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -838,7 +838,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img102":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price102 && GameObject.Find("Text1021").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -846,7 +846,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img102").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 200;
                     ststic.moneypersec = ststic.moneypersec+ 120;
-                    ststic.VipLevel = ststic.VipLevel+ 125;
+                    ststic.authority = ststic.authority+ 125;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price102;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business10Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price102 = price(Convert.ToInt64 (Business10Tier2BaseCost * Mathf.Pow (1.195f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business10Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business10Tier2Level / x / 100f + 1)));
@@ -857,7 +857,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl102", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business10Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -865,7 +865,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img103":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price103 && GameObject.Find("Text1031").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -874,7 +874,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     // Adds 10% to click income through bonus.
                     ststic.bonus += 10;
                     ststic.moneypersec = ststic.moneypersec+ 175;
-                    ststic.VipLevel = ststic.VipLevel+ 125;
+                    ststic.authority = ststic.authority+ 125;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price103;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business10Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price103 = price(Convert.ToInt64 (Business10Tier3BaseCost * Mathf.Pow (1.195f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business10Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business10Tier3Level / x / 100f + 1)));
@@ -885,7 +885,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl103", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business10Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
@@ -894,7 +894,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img111":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price111 && GameObject.Find("Text1111").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -902,7 +902,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img111").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 150;
                     ststic.moneypersec = ststic.moneypersec+ 250;
-                    ststic.VipLevel = ststic.VipLevel+ 175;
+                    ststic.authority = ststic.authority+ 175;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price111;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business11Tier1Level += 1;
                     // Business 11 uses growth 1.21.
@@ -914,7 +914,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl111", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business11Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -924,10 +924,10 @@ public partial class BusinessUpgrades : MonoBehaviour {
             case "img112":
                 // The same image appears twice in the sequence, so this covers step 3→4 and step
                 // 8→9.
-                if (ststic.Chapter == 3|| ststic.Chapter == 8) {
-                    ststic.Chapter++;
+                if (ststic.sequencestep == 3|| ststic.sequencestep == 8) {
+                    ststic.sequencestep++;
                 } else {
-                    ststic.Chapter = 0;
+                    ststic.sequencestep = 0;
                 }
                 // The sequence step above does not depend on this check. It happens whether or not
                 // the purchase goes through, and a purchase can also happen on the same tap.
@@ -938,7 +938,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img112").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 400;
                     ststic.moneypersec = ststic.moneypersec+ 100;
-                    ststic.VipLevel = ststic.VipLevel+ 200;
+                    ststic.authority = ststic.authority+ 200;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price112;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business11Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price112 = price(Convert.ToInt64 (Business11Tier2BaseCost * Mathf.Pow (1.21f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business11Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business11Tier2Level / x / 100f + 1)));
@@ -949,7 +949,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl112", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business11Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -958,10 +958,10 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 break;
             case "img113":
                 // Steps 6→7 and 7→8, so img113 is tapped twice in succession.
-                if (ststic.Chapter == 6 || ststic.Chapter == 7) {
-                    ststic.Chapter ++;
+                if (ststic.sequencestep == 6 || ststic.sequencestep == 7) {
+                    ststic.sequencestep ++;
                 } else {
-                    ststic.Chapter = 0;
+                    ststic.sequencestep = 0;
                 }
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price113 && GameObject.Find("Text1131").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
@@ -970,7 +970,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img113").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney;
                     ststic.bonussec += 15;
-                    ststic.VipLevel += 220;
+                    ststic.authority += 220;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price113;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business11Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price113 = price(Convert.ToInt64 (Business11Tier3BaseCost * Mathf.Pow (1.21f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business11Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business11Tier3Level / x / 100f + 1)));
@@ -981,7 +981,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl113", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business11Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -991,7 +991,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img121":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price121 && GameObject.Find("Text1211").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -1000,7 +1000,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     // Adds 20% to click income through bonus. The bonus key is saved below.
                     ststic.bonus += 20;
                     ststic.moneypersec = ststic.moneypersec;
-                    ststic.VipLevel += 250;
+                    ststic.authority += 250;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price121;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business12Tier1Level += 1;
                     // Business 12 uses growth 1.225.
@@ -1012,7 +1012,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl121", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business12Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
@@ -1021,7 +1021,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img122":
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price122 && GameObject.Find("Text1221").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
@@ -1029,7 +1029,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img122").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 200;
                     ststic.moneypersec = ststic.moneypersec+ 300;
-                    ststic.VipLevel = ststic.VipLevel+ 275;
+                    ststic.authority = ststic.authority+ 275;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price122;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business12Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price122 = price(Convert.ToInt64 (Business12Tier2BaseCost * Mathf.Pow (1.225f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business12Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business12Tier2Level / x / 100f + 1)));
@@ -1040,7 +1040,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl122", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business12Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -1048,11 +1048,11 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img123":
-                // Step 2→3 of the tap sequence. Any other Chapter value resets to 0.
-                if (ststic.Chapter == 2) {
-                    ststic.Chapter ++;
+                // Step 2→3 of the tap sequence. Any other sequencestep value resets to 0.
+                if (ststic.sequencestep == 2) {
+                    ststic.sequencestep ++;
                 } else {
-                    ststic.Chapter = 0;
+                    ststic.sequencestep = 0;
                 }
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price123 && GameObject.Find("Text1231").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
@@ -1061,7 +1061,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img123").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 400;
                     ststic.moneypersec = ststic.moneypersec+ 200;
-                    ststic.VipLevel = ststic.VipLevel+ 275;
+                    ststic.authority = ststic.authority+ 275;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price123;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business12Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price123 = price(Convert.ToInt64 (Business12Tier3BaseCost * Mathf.Pow (1.225f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business12Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business12Tier3Level / x / 100f + 1)));
@@ -1072,7 +1072,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl123", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business12Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -1081,10 +1081,10 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 break;
             case "img131":
                 // Step 9→10. From here the next img142 tap triggers the payout.
-                if (ststic.Chapter == 9) {
-                    ststic.Chapter ++;
+                if (ststic.sequencestep == 9) {
+                    ststic.sequencestep ++;
                 } else {
-                    ststic.Chapter = 0;
+                    ststic.sequencestep = 0;
                 }
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price131 && GameObject.Find("Text1311").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
@@ -1095,7 +1095,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     // skips clickmoney and moneypersec.
                     ststic.bonus += 25;
                     ststic.bonussec += 25;
-                    ststic.VipLevel += 300;
+                    ststic.authority += 300;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price131;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business13Tier1Level += 1;
                     // Business 13 uses growth 1.245.
@@ -1107,7 +1107,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl131", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business13Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     string moneyString = ststic.money.ToString();
                     PlayerPrefs.SetString ("money", moneyString);
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
@@ -1115,13 +1115,13 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img132":
-                // Entry point of the sequence: only a tap at Chapter 0 advances it. A tap in the
+                // Entry point of the sequence: only a tap at sequencestep 0 advances it. A tap in the
                 // middle of the sequence drops back to 0 instead of restarting at 1, so starting
                 // over needs a second img132 tap.
-                if (ststic.Chapter == 0) {
-                    ststic.Chapter ++;
+                if (ststic.sequencestep == 0) {
+                    ststic.sequencestep ++;
                 } else {
-                    ststic.Chapter = 0;
+                    ststic.sequencestep = 0;
                 }
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price132 && GameObject.Find("Text1321").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
@@ -1130,7 +1130,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img132").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 600;
                     ststic.moneypersec = ststic.moneypersec+ 500;
-                    ststic.VipLevel = ststic.VipLevel+ 350;
+                    ststic.authority = ststic.authority+ 350;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price132;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business13Tier2Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price132 = price(Convert.ToInt64 (Business13Tier2BaseCost * Mathf.Pow (1.245f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business13Tier2Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business13Tier2Level / x / 100f + 1)));
@@ -1141,7 +1141,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl132", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business13Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -1150,11 +1150,11 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 break;
             case "img133":
                 // Step 1→2. Between img132 and this tap only img143 may be tapped, since it keeps
-                // Chapter at 1. Every other upgrade image resets it.
-                if (ststic.Chapter == 1) {
-                    ststic.Chapter ++;
+                // sequencestep at 1. Every other upgrade image resets it.
+                if (ststic.sequencestep == 1) {
+                    ststic.sequencestep ++;
                 } else {
-                    ststic.Chapter = 0;
+                    ststic.sequencestep = 0;
                 }
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price133 && GameObject.Find("Text1331").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
@@ -1163,7 +1163,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img133").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 1000;
                     ststic.moneypersec = ststic.moneypersec+ 500;
-                    ststic.VipLevel = ststic.VipLevel+ 400;
+                    ststic.authority = ststic.authority+ 400;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price133;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business13Tier3Level += 1;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price133 = price(Convert.ToInt64 (Business13Tier3BaseCost * Mathf.Pow (1.245f, GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business13Tier3Level) * (GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business13Tier3Level / x / 100f + 1)));
@@ -1174,7 +1174,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl133", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business13Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -1182,19 +1182,19 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img141":
-                // img141 is not part of the tap sequence, so it only resets Chapter. From business
+                // img141 is not part of the tap sequence, so it only resets sequencestep. From business
                 // 14 only tiers 2 and 3 take part.
-                ststic.Chapter = 0;
+                ststic.sequencestep = 0;
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price141 && GameObject.Find("Text1411").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
                     }
                     GameObject.Find("img141").GetComponent<Animation>().Play();
-                    // 150 bonus points mean click income of 250% before the Standing cut. Example:
+                    // 150 bonus points mean click income of 250% before the fatigue cut. Example:
                     // clickmoney 200 earns 500 per tap.
                     ststic.bonus += 150;
                     ststic.moneypersec = ststic.moneypersec+ 1000;
-                    ststic.VipLevel = ststic.VipLevel+ 500;
+                    ststic.authority = ststic.authority+ 500;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price141;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business14Tier1Level += 1;
                     // Business 14 is the only one with a separate growth factor per tier: 1.255
@@ -1207,7 +1207,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl141", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business14Tier1Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
@@ -1216,28 +1216,28 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img142":
-                // Last step of a tap sequence tracked in ststic.Chapter across the upgrade cases.
+                // Last step of a tap sequence tracked in ststic.sequencestep across the upgrade cases.
                 // Reaching 10 takes these taps in order: img132 (0→1), img133 (1→2), img123 (2→3),
                 // img112 (3→4), img142 twice (4→5→6), img113 twice (6→7→8), img112 again (8→9) and
                 // img131 (9→10). Then img142 pays out. Any other upgrade image tapped in between
-                // sends Chapter back to 0. Taps on bot3 never touch Chapter. The payout is
-                // 10,000,000 for each MinuteCounter count, so a counter of 3 adds 30,000,000 to
+                // sends sequencestep back to 0. Taps on bot3 never touch sequencestep. The payout is
+                // 10,000,000 for each img143taps count, so a counter of 3 adds 30,000,000 to
                 // both money and totalmoney.
-                if (ststic.Chapter == 10) {
-                    ststic.money += 10000000*ststic.MinuteCounter;
-                    ststic.totalmoney += 10000000*ststic.MinuteCounter;
-                    ststic.Chapter = 0;
+                if (ststic.sequencestep == 10) {
+                    ststic.money += 10000000*ststic.img143taps;
+                    ststic.totalmoney += 10000000*ststic.img143taps;
+                    ststic.sequencestep = 0;
                     // Clearing both values here means another payout needs the whole sequence
                     // again, starting with fresh img143 taps.
-                    ststic.MinuteCounter = 0;
+                    ststic.img143taps = 0;
                 }
-                // This check runs after the payout block. A Chapter just cleared to 0 there falls
+                // This check runs after the payout block. A sequencestep just cleared to 0 there falls
                 // into the else branch and stays 0. Steps 4 and 5 of the sequence both land in the
                 // first branch, which is why img142 has to be tapped twice in a row.
-                if (ststic.Chapter == 4 || ststic.Chapter == 5){
-                    ststic.Chapter++;
+                if (ststic.sequencestep == 4 || ststic.sequencestep == 5){
+                    ststic.sequencestep++;
                 } else {
-                    ststic.Chapter = 0;
+                    ststic.sequencestep = 0;
                 }
                 // On the payout tap the bonus is already in money when this check runs, so it can
                 // pay for price142 on the same tap.
@@ -1248,7 +1248,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     GameObject.Find("img142").GetComponent<Animation>().Play();
                     ststic.clickmoney = ststic.clickmoney+ 2500;
                     ststic.bonussec += 100;
-                    ststic.VipLevel = ststic.VipLevel+ 500;
+                    ststic.authority = ststic.authority+ 500;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price142;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business14Tier2Level += 1;
                     // Tier 2 of business 14 grows by 1.265 per level.
@@ -1260,7 +1260,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl142", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business14Tier2Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     string moneyString = ststic.money.ToString();
@@ -1270,27 +1270,27 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 break;
             case "img143":
-                // MinuteCounter grows only on img143 taps made while Chapter is 1, that is right
-                // after img132 opened the sequence. Chapter stays 1 here, so several taps stack. A
-                // tap at any other Chapter clears both values and wipes a counter built earlier.
-                // Example: img132, then img143 three times, then img133 leaves MinuteCounter at 3
-                // and Chapter at 2.
-                if (ststic.Chapter == 1){
-                    ststic.MinuteCounter++;
+                // img143taps grows only on img143 taps made while sequencestep is 1, that is right
+                // after img132 opened the sequence. sequencestep stays 1 here, so several taps stack. A
+                // tap at any other sequencestep clears both values and wipes a counter built earlier.
+                // Example: img132, then img143 three times, then img133 leaves img143taps at 3
+                // and sequencestep at 2.
+                if (ststic.sequencestep == 1){
+                    ststic.img143taps++;
                 } else {
-                    ststic.Chapter = 0;
-                    ststic.MinuteCounter = 0;
+                    ststic.sequencestep = 0;
+                    ststic.img143taps = 0;
                 }
                 if (ststic.money >= GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().price143 && GameObject.Find("Text1431").GetComponent<Text>().color == GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().colred) {
                     if (ststic.sound == 1) {
                         GameObject.Find("Camera").GetComponent<AudioSource>().Play();
                     }
                     GameObject.Find("img143").GetComponent<Animation>().Play();
-                    // 500 bonus points add five times clickmoney to each tap before the Standing
+                    // 500 bonus points add five times clickmoney to each tap before the fatigue
                     // cut.
                     ststic.bonus += 500;
                     ststic.bonussec += 300;
-                    ststic.VipLevel += 1000;
+                    ststic.authority += 1000;
                     ststic.money = ststic.money - GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price143;
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business14Tier3Level += 1;
                     // Tier 3 of business 14 grows by 1.275 per level, the steepest factor in the
@@ -1303,7 +1303,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                         GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                     }
                     PlayerPrefs.SetInt ("lvl143", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business14Tier3Level);
-                    PlayerPrefs.SetInt ("vl", ststic.VipLevel);
+                    PlayerPrefs.SetInt ("vl", ststic.authority);
                     string moneyString = ststic.money.ToString();
                     PlayerPrefs.SetString ("money", moneyString);
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
@@ -1312,7 +1312,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("bonussec", ststic.bonussec);
                 }
                 break;
-            // Main button case. Unlike the upgrade cases it never touches Chapter, so tapping it
+            // Main button case. Unlike the upgrade cases it never touches sequencestep, so tapping it
             // does not interrupt the tap sequence.
             case "bot3":
                 // clicks counts every main-button tap, separately from the 75-tap window.
@@ -1324,36 +1324,36 @@ public partial class BusinessUpgrades : MonoBehaviour {
                 }
                 // Unlike the upgrade cases, this animation plays on every tap with no condition.
                 GameObject.Find("bot3").GetComponent<Animation>().Play();
-                // Click income is clickmoney raised by bonus percent, then cut by Standing
+                // Click income is clickmoney raised by bonus percent, then cut by fatigue
                 // percent. All of it is integer arithmetic, so each division truncates. Example:
-                // clickmoney 200, bonus 50, Standing 10 gives 200 + 200*50/100 = 300, minus
+                // clickmoney 200, bonus 50, fatigue 10 gives 200 + 200*50/100 = 300, minus
                 // 300*10/100 = 30, so 270. With clickmoney 3 and bonus 50 the bonus part truncates
-                // to 1, giving 4. Standing 100 makes a tap worth 0. The (long) cast makes
+                // to 1, giving 4. Fatigue 100 makes a tap worth 0. The (long) cast makes
                 // clickmoney * bonus a 64-bit product.
-                ststic.money += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
+                ststic.money += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.fatigue / 100;
                 // totalmoney gets the same amount as money. Purchases in the upgrade cases
                 // subtract only from money, so totalmoney keeps everything ever earned.
-                ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
+                ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.fatigue / 100;
                 // With upzp equal to 1 the same amount is added once more. The base 270 from
                 // the example above becomes 540.
                 if (ststic.upzp == 1) {
-                    ststic.money += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
-                    ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
+                    ststic.money += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.fatigue / 100;
+                    ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.fatigue / 100;
                 }
                 // With upall equal to 1 the amount is added twice more. Together with upzp a
                 // tap pays four times the base: 270 becomes 810 with upall alone and 1080 with
                 // both.
                 if (ststic.upall == 1) {
-                    ststic.money += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
-                    ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
-                    ststic.money+= ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
-                    ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.Standing / 100;
+                    ststic.money += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.fatigue / 100;
+                    ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.fatigue / 100;
+                    ststic.money+= ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.fatigue / 100;
+                    ststic.totalmoney += ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100 - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus / 100) * ststic.fatigue / 100;
                 }
                 GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб.";
                 if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian) {
                     GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().money.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
                 }
-                ststic.x ++;
+                ststic.windowclicks ++;
                 // The increment runs before this stamp, so the tap that opens a window counts as
                 // tap 1 of the 75.
                 if (ststic.firstclick) {
@@ -1363,20 +1363,20 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     ststic.firstclick = false;
                 }
                 // Every 75 taps close a window. If those 75 came within 120 seconds of the
-                // window's first tap, Standing rises by 1, capped at 100. Example: first tap at
-                // 12:00:00 and 75th at 12:01:30 is 90 seconds, so Standing goes up. A 75th tap at
+                // window's first tap, fatigue rises by 1, capped at 100. Example: first tap at
+                // 12:00:00 and 75th at 12:01:30 is 90 seconds, so fatigue goes up. A 75th tap at
                 // 12:02:05 (125 seconds) leaves it as it is. Nothing in this handler lowers
-                // Standing.
-                if (ststic.x == 75) {
+                // fatigue.
+                if (ststic.windowclicks == 75) {
                     ststic.timenow = DateTime.Now.Second + DateTime.Now.Minute * 60 + DateTime.Now.Hour * 3600 + DateTime.Now.DayOfYear * 3600 * 24 + (new DateTime(DateTime.Now.Year, 1, 1) - new DateTime(2015, 1, 1)).Days * 3600 * 24;
-                    ststic.x = 0;
+                    ststic.windowclicks = 0;
                     // Re-arming firstclick makes the next tap start a new window, so windows
                     // follow each other without overlap.
                     ststic.firstclick = true;
-                    // Each Standing point removes 1% of click income in the formula above.
+                    // Each fatigue point removes 1% of click income in the formula above.
                     // Sustained fast tapping keeps lowering what a tap pays, down to 0 at 100.
-                    if (ststic.timenow - ststic.firstclicktime < 120 && ststic.Standing < 100) {
-                        ststic.Standing++;
+                    if (ststic.timenow - ststic.firstclicktime < 120 && ststic.fatigue < 100) {
+                        ststic.fatigue++;
                     }
                 }
                 break;

@@ -515,7 +515,7 @@ public partial class BusinessUpgrades : MonoBehaviour
         InvokeRepeating("RefreshHud", 0f, 1f);
         // At 25000 or more, the bot5 image is drawn in colon and the poltxt label in notcol. Below
         // that only bot5 changes, to coloff, and poltxt keeps its current colour.
-        if (ststic.VipLevel >= 25000)
+        if (ststic.authority >= 25000)
         {
             GameObject.Find("bot5").GetComponent<Image>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colon;
             GameObject.Find("poltxt").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().notcol;

@@ -77,7 +77,7 @@ public class EducationController : MonoBehaviour
         //Вызываем бесконечную функцию каждую секунду
         InvokeRepeating("sec", 0, 1f);
         //Если авторитет больше или равен 25000
-        if (ststic.VipLevel >= 25000)
+        if (ststic.authority >= 25000)
         {
             //Раскрашиваем кнопку в цвет активной
             GameObject.Find("bot5").GetComponent<UnityEngine.UI.Image>().color = GameObject.Find("Cameraedu").GetComponent<EducationController>().colon;

@@ -41,7 +41,7 @@ public class JobScreen : MonoBehaviour
         }
         // A value of 25000 or more lights up "bot5" and greys out its requirement text. The
         // English label reads "Authority: 25k", so the two numbers must be changed together.
-        if (ststic.VipLevel >= 25000)
+        if (ststic.authority >= 25000)
         {
             GameObject.Find("bot5").GetComponent<Image>().color =GameObject.Find("Camera").GetComponent<JobScreen>().colon;
             GameObject.Find("poltxt").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<JobScreen>().notcol;

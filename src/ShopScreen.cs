@@ -48,7 +48,7 @@ static Dictionary<string, int> pi = new Dictionary<string, int> {
       GameObject.Find("Camera").GetComponent<ShopScreen>().money.text = ststic.money.ToString("##,#",CultureInfo.CreateSpecificCulture("el-GR"))+" руб.";
       // Reputation of 25000 or more lights bot5 with colon and recolours poltxt. Below that, bot5
       // gets coloff. sec repeats this every second so the button reacts to changes.
-      if (ststic.VipLevel>=25000) {
+      if (ststic.authority>=25000) {
       GameObject.Find("bot5").GetComponent<Image>().color=GameObject.Find("Camera").GetComponent<ShopScreen>().colon;
       GameObject.Find("poltxt").GetComponent<Text>().color=GameObject.Find("Camera").GetComponent<ShopScreen>().notcol;
       }
@@ -140,7 +140,7 @@ static Dictionary<string, int> pi = new Dictionary<string, int> {
        GameObject.Find("Camera").GetComponent<ShopScreen>().money.text="0 $";
        }
       }
-      if (ststic.VipLevel>=25000) {
+      if (ststic.authority>=25000) {
       GameObject.Find("bot5").GetComponent<Image>().color=GameObject.Find("Camera").GetComponent<ShopScreen>().colon;
       GameObject.Find("poltxt").GetComponent<Text>().color=GameObject.Find("Camera").GetComponent<ShopScreen>().notcol;
       }
@@ -308,24 +308,24 @@ static Dictionary<string, int> pi = new Dictionary<string, int> {
     void b3(PurchaseEventArgs args) {
 	// Adds a flat 5000 reputation, saved as an int under "vl". Crossing 25000 changes the bot5
 	// colour on the next tick of sec.
-	ststic.VipLevel+=5000;
+	ststic.authority+=5000;
     GameObject.Find("toptxt").GetComponent<Text>().fontSize=18;
     GameObject.Find("Camera").GetComponent<ShopScreen>().toptxt.text="Ваш Авторитет вырос на 5.000";
     if (Application.systemLanguage!=SystemLanguage.Russian && Application.systemLanguage!=SystemLanguage.Ukrainian && Application.systemLanguage!=SystemLanguage.Belarusian) {
     GameObject.Find("Camera").GetComponent<ShopScreen>().toptxt.text="Your Authority increased by 5.000";
     }
-    										PlayerPrefs.SetInt("vl", ststic.VipLevel);
+    										PlayerPrefs.SetInt("vl", ststic.authority);
                                         PlayerPrefs.Save();
 	PurchaseManager.OnPurchaseConsumable -= b3;
     }
     void b4(PurchaseEventArgs args) {
-	ststic.VipLevel+=10000;
+	ststic.authority+=10000;
     GameObject.Find("toptxt").GetComponent<Text>().fontSize=18;
     GameObject.Find("Camera").GetComponent<ShopScreen>().toptxt.text="Ваш Авторитет вырос на 10.000";
     if (Application.systemLanguage!=SystemLanguage.Russian && Application.systemLanguage!=SystemLanguage.Ukrainian && Application.systemLanguage!=SystemLanguage.Belarusian) {
     GameObject.Find("Camera").GetComponent<ShopScreen>().toptxt.text="Your Authority increased by 10.000";
     }
-    										PlayerPrefs.SetInt("vl", ststic.VipLevel);
+    										PlayerPrefs.SetInt("vl", ststic.authority);
                                         PlayerPrefs.Save();
 	PurchaseManager.OnPurchaseConsumable -= b4;
     }

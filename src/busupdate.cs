@@ -268,14 +268,14 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
     /// the row's three labels to the red, blue and green from BusinessUpgrades, turns the level,
     /// name and price labels black, and replaces the price label text with the shortened price.
     /// Nothing here reverts a row, so once unlocked it stays unlocked for the life of the scene
-    /// even if vl or edu later drop. Every branch is tested on every tick, so already-unlocked rows
+    /// even if authority or edu later drop. Every branch is tested on every tick, so already-unlocked rows
     /// are rewritten each second. The thresholds here must match the requirement strings written in
     /// lang, or the shown requirement will disagree with when the row opens.
     /// </summary>
     void proverka()
     {
     // The first two rows need authority alone; every later row also needs an education level.
-    if(ststic.VipLevel>=25){
+    if(ststic.authority>=25){
         // Setting colred here is what provimg reads as "unlocked".
         GameObject.Find("Text211").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text212").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
@@ -286,7 +286,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         // This writes the price as produced by pricetxt, for example 1500 shows as "1.5к".
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt21.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price21);
     }
-     if(ststic.VipLevel>=50){
+     if(ststic.authority>=50){
         GameObject.Find("Text221").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text222").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text223").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -296,7 +296,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt22.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price22);
      }
      // From here on edu >= 1 matches the "Primary edu" requirement text.
-     if(ststic.VipLevel>=70&&ststic.edu>=1){
+     if(ststic.authority>=70&&ststic.edu>=1){
         GameObject.Find("Text231").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text232").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text233").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -305,7 +305,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price23").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt23.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price23);
      }
-     if(ststic.VipLevel>=100&&ststic.edu>=1){
+     if(ststic.authority>=100&&ststic.edu>=1){
         GameObject.Find("Text311").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text312").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text313").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -314,7 +314,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price31").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt31.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price31);
      }
-     if(ststic.VipLevel>=150&&ststic.edu>=1){
+     if(ststic.authority>=150&&ststic.edu>=1){
         GameObject.Find("Text321").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text322").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text323").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -323,7 +323,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price32").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt32.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price32);
      }
-     if(ststic.VipLevel>=200&&ststic.edu>=1){
+     if(ststic.authority>=200&&ststic.edu>=1){
         GameObject.Find("Text331").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text332").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text333").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -332,7 +332,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price33").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt33.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price33);
      }
-     if(ststic.VipLevel>=250&&ststic.edu>=1){
+     if(ststic.authority>=250&&ststic.edu>=1){
         GameObject.Find("Text411").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text412").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text413").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -342,7 +342,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt41.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price41);
      }
      // edu >= 2 corresponds to "Secondary edu" in the English requirements.
-     if(ststic.VipLevel>=300&&ststic.edu>=2){
+     if(ststic.authority>=300&&ststic.edu>=2){
         GameObject.Find("Text421").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text422").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text423").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -351,7 +351,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price42").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt42.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price42);
      }
-     if(ststic.VipLevel>=400&&ststic.edu>=2){
+     if(ststic.authority>=400&&ststic.edu>=2){
         GameObject.Find("Text431").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text432").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text433").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -360,7 +360,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price43").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt43.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price43);
      }
-     if(ststic.VipLevel>=500&&ststic.edu>=2){
+     if(ststic.authority>=500&&ststic.edu>=2){
         GameObject.Find("Text511").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text512").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text513").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -369,7 +369,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price51").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt51.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price51);
      }
-     if(ststic.VipLevel>=750&&ststic.edu>=2){
+     if(ststic.authority>=750&&ststic.edu>=2){
         GameObject.Find("Text521").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text522").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text523").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -378,7 +378,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price52").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt52.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price52);
      }
-     if(ststic.VipLevel>=850&&ststic.edu>=2){
+     if(ststic.authority>=850&&ststic.edu>=2){
         GameObject.Find("Text531").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text532").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text533").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -389,7 +389,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
      }
      // edu >= 3 corresponds to "Higher edu(1)". Each later step shows edu minus 2 in parentheses:
      // edu 8 shows as Higher edu(6).
-     if(ststic.VipLevel>=1000&&ststic.edu>=3){
+     if(ststic.authority>=1000&&ststic.edu>=3){
         GameObject.Find("Text611").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text612").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text613").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -398,7 +398,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price61").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt61.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price61);
      }
-     if(ststic.VipLevel>=1100&&ststic.edu>=3){
+     if(ststic.authority>=1100&&ststic.edu>=3){
         GameObject.Find("Text621").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text622").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text623").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -407,7 +407,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price62").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt62.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price62);
      }
-     if(ststic.VipLevel>=1200&&ststic.edu>=3){
+     if(ststic.authority>=1200&&ststic.edu>=3){
         GameObject.Find("Text631").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text632").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text633").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -416,7 +416,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price63").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt63.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price63);
      }
-     if(ststic.VipLevel>=1500&&ststic.edu>=4){
+     if(ststic.authority>=1500&&ststic.edu>=4){
         GameObject.Find("Text711").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text712").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text713").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -425,7 +425,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price71").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt71.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price71);
      }
-     if(ststic.VipLevel>=1700&&ststic.edu>=4){
+     if(ststic.authority>=1700&&ststic.edu>=4){
         GameObject.Find("Text721").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text722").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text723").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -434,7 +434,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price72").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt72.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price72);
      }
-     if(ststic.VipLevel>=1800&&ststic.edu>=4){
+     if(ststic.authority>=1800&&ststic.edu>=4){
         GameObject.Find("Text731").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text732").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text733").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -443,9 +443,9 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price73").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt73.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price73);
      }
-       // The numbering jumps from row 7x to 8x while edu moves to 5; vl 2000 corresponds to the
+       // The numbering jumps from row 7x to 8x while edu moves to 5; authority 2000 corresponds to the
        // "2k" in the text.
-       if(ststic.VipLevel>=2000&&ststic.edu>=5){
+       if(ststic.authority>=2000&&ststic.edu>=5){
         GameObject.Find("Text811").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text812").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text813").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -454,7 +454,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price81").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt81.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price81);
      }
-     if(ststic.VipLevel>=3000&&ststic.edu>=5){
+     if(ststic.authority>=3000&&ststic.edu>=5){
         GameObject.Find("Text821").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text822").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text823").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -463,7 +463,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price82").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt82.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price82);
      }
-     if(ststic.VipLevel>=4000&&ststic.edu>=5){
+     if(ststic.authority>=4000&&ststic.edu>=5){
         GameObject.Find("Text831").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text832").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text833").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -472,7 +472,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price83").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt83.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price83);
      }
-     if(ststic.VipLevel>=5000&&ststic.edu>=6){
+     if(ststic.authority>=5000&&ststic.edu>=6){
         GameObject.Find("Text911").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text912").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text913").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -481,7 +481,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price91").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt91.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price91);
      }
-     if(ststic.VipLevel>=6000&&ststic.edu>=6){
+     if(ststic.authority>=6000&&ststic.edu>=6){
         GameObject.Find("Text921").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text922").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text923").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -490,7 +490,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price92").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt92.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price92);
      }
-     if(ststic.VipLevel>=7500&&ststic.edu>=6){
+     if(ststic.authority>=7500&&ststic.edu>=6){
         GameObject.Find("Text931").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text932").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text933").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -499,7 +499,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price93").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt93.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price93);
      }
-     if(ststic.VipLevel>=10000&&ststic.edu>=7){
+     if(ststic.authority>=10000&&ststic.edu>=7){
         GameObject.Find("Text1011").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1012").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1013").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -508,7 +508,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price101").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt101.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price101);
      }
-     if(ststic.VipLevel>=13000&&ststic.edu>=7){
+     if(ststic.authority>=13000&&ststic.edu>=7){
         GameObject.Find("Text1021").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1022").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1023").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -517,7 +517,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price102").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt102.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price102);
      }
-     if(ststic.VipLevel>=17000&&ststic.edu>=7){
+     if(ststic.authority>=17000&&ststic.edu>=7){
         GameObject.Find("Text1031").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1032").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1033").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -526,7 +526,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price103").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt103.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price103);
      }
-     if(ststic.VipLevel>=20000&&ststic.edu>=7){
+     if(ststic.authority>=20000&&ststic.edu>=7){
         GameObject.Find("Text1111").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1112").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1113").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -535,7 +535,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price111").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt111.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price111);
      }
-     if(ststic.VipLevel>=23000&&ststic.edu>=7){
+     if(ststic.authority>=23000&&ststic.edu>=7){
         GameObject.Find("Text1121").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1122").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1123").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -545,7 +545,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt112.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price112);
      }
      // Row 113 is the first that needs edu 8, and the rest of the table keeps that level.
-     if(ststic.VipLevel>=27000&&ststic.edu>=8){
+     if(ststic.authority>=27000&&ststic.edu>=8){
         GameObject.Find("Text1131").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1132").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1133").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -554,7 +554,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price113").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt113.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price113);
      }
-     if(ststic.VipLevel>=30000&&ststic.edu>=8){
+     if(ststic.authority>=30000&&ststic.edu>=8){
         GameObject.Find("Text1211").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1212").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1213").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -563,7 +563,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price121").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt121.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price121);
      }
-     if(ststic.VipLevel>=35000&&ststic.edu>=8){
+     if(ststic.authority>=35000&&ststic.edu>=8){
         GameObject.Find("Text1221").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1222").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1223").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -572,7 +572,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price122").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt122.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price122);
      }
-     if(ststic.VipLevel>=40000&&ststic.edu>=8){
+     if(ststic.authority>=40000&&ststic.edu>=8){
         GameObject.Find("Text1231").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1232").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1233").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -581,7 +581,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price123").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt123.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price123);
      }
-     if(ststic.VipLevel>=45000&&ststic.edu>=8){
+     if(ststic.authority>=45000&&ststic.edu>=8){
         GameObject.Find("Text1311").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1312").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1313").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -590,7 +590,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price131").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt131.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price131);
      }
-     if(ststic.VipLevel>=50000&&ststic.edu>=8){
+     if(ststic.authority>=50000&&ststic.edu>=8){
         GameObject.Find("Text1321").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1322").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1323").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -599,7 +599,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price132").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt132.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price132);
      }
-     if(ststic.VipLevel>=55000&&ststic.edu>=8){
+     if(ststic.authority>=55000&&ststic.edu>=8){
         GameObject.Find("Text1331").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1332").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1333").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -608,7 +608,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price133").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt133.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price133);
      }
-     if(ststic.VipLevel>=60000&&ststic.edu>=8){
+     if(ststic.authority>=60000&&ststic.edu>=8){
         GameObject.Find("Text1411").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1412").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1413").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -617,7 +617,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price141").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt141.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price141);
      }
-     if(ststic.VipLevel>=70000&&ststic.edu>=8){
+     if(ststic.authority>=70000&&ststic.edu>=8){
         GameObject.Find("Text1421").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1422").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1423").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -626,7 +626,7 @@ GameObject.Find("img143").GetComponent<Image>().color = coloff;
         GameObject.Find("price142").GetComponent<Text>().color = Color.black;
         GameObject.Find("Camera").GetComponent<BusinessUpgrades>().pricetxt142.text = pricetxt(GameObject.Find("Camera").GetComponent<BusinessUpgrades>().price142);
      }
-     if(ststic.VipLevel>=80000&&ststic.edu>=8){
+     if(ststic.authority>=80000&&ststic.edu>=8){
         GameObject.Find("Text1431").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colred;
         GameObject.Find("Text1432").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colblue;
         GameObject.Find("Text1433").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<BusinessUpgrades>().colgreen;
@@ -702,7 +702,7 @@ GameObject.Find("price43").GetComponent<Text>().text="Required:\nAuthority: 400\
 GameObject.Find("price51").GetComponent<Text>().text="Required:\nAuthority: 500\nSecondary edu";
 GameObject.Find("price52").GetComponent<Text>().text="Required:\nAuthority: 750\nSecondary edu";
 GameObject.Find("price53").GetComponent<Text>().text="Required:\nAuthority: 850\nSecondary edu";
-// "1k" here stands for the vl >= 1000 threshold in proverka; the two must be edited together.
+// "1k" here stands for the authority >= 1000 threshold in proverka; the two must be edited together.
 GameObject.Find("price61").GetComponent<Text>().text="Required:\nAuthority: 1k\nHigher edu(1)";
 GameObject.Find("price62").GetComponent<Text>().text="Required:\nAuthority: 1.1k\nHigher edu(1)";
 GameObject.Find("price63").GetComponent<Text>().text="Required:\nAuthority: 1.2k\nHigher edu(1)";

@@ -75,9 +75,9 @@ public class first : MonoBehaviour{
 			}
 		}
 		//будет отображаться количество влияния, а если его нет, то будет отображаться 0
-		GameObject.Find("Camera").GetComponent<first>().AuthorityText.text = ststic.VipLevel.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR"));
+		GameObject.Find("Camera").GetComponent<first>().AuthorityText.text = ststic.authority.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR"));
 		// Authority also gets an explicit "0" because of the empty-text behaviour of the format.
-		if(ststic.VipLevel == 0){
+		if(ststic.authority == 0){
 			GameObject.Find("Camera").GetComponent<first>().AuthorityText.text = "0";
 		}
 		//будет отображаться бонус в процентах
@@ -94,7 +94,7 @@ public class first : MonoBehaviour{
 		// percent. For example, 100 with 50% bonus and 10% fatigue gives 150 - 150*10/100 = 135.
 		// The same expression appears in the tap handler and in sec, so all three must change
 		// together.
-		totalclick = (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+		totalclick = (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.fatigue/100;
 		GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб. (за 1 клик)";
 		if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian){
 			GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $ (per 1 click)";
@@ -120,11 +120,11 @@ public class first : MonoBehaviour{
 			}
 		}
 		//будет отображаться переменная ust, которая показывает степень усталости
-		GameObject.Find("Camera").GetComponent<first>().usttxt.text = ststic.Standing.ToString() + "%";
+		GameObject.Find("Camera").GetComponent<first>().usttxt.text = ststic.fatigue.ToString() + "%";
 		//повторять функцию sec каждую секунду
 		InvokeRepeating("sec", 1, 1);
 		//если больше 25000 влияния, то кнопка активирована, иначе деактивирована
-		if (ststic.VipLevel >= 25000){
+		if (ststic.authority >= 25000){
 			GameObject.Find("bot5").GetComponent<Image>().color = GameObject.Find("Camera").GetComponent<first>().colon;
 			GameObject.Find("poltxt").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<first>().notcol;
 		}else{
@@ -177,25 +177,25 @@ public class first : MonoBehaviour{
 				//при нажатии на человека будет запускаться анимация из "человека"
 				GameObject.Find("Job").GetComponent<Animation>().Play();
 				//увеличивает кросс-платформенные переменные на нужное количество денег клика
-				ststic.money = (ststic.money + (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100);
+				ststic.money = (ststic.money + (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.fatigue/100);
 				// Lifetime earnings grow by exactly what the balance gets, so the two lines must
 				// stay in step.
-				ststic.totalmoney = (ststic.totalmoney + (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100);
+				ststic.totalmoney = (ststic.totalmoney + (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.fatigue/100);
 
 				//если куплено Улучшение ЗП
 				if(ststic.upzp == 1){
 					//кросс-платформенные переменные увеличиваются на количество денег клика
-					ststic.money = (ststic.money + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
-					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.money = (ststic.money + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.fatigue/100;
+					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.fatigue/100;
 				}
 
 				//если куплено улучшения ко всему
 				if(ststic.upall == 1){
 					//кросс-платформенные переменные увеличиваются на количество денег клика
-					ststic.money = (ststic.money + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
-					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
-					ststic.money = (ststic.money + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
-					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+					ststic.money = (ststic.money + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.fatigue/100;
+					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.fatigue/100;
+					ststic.money = (ststic.money + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.fatigue/100;
+					ststic.totalmoney = (ststic.totalmoney + ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.fatigue/100;
 				}
 				//будут обновлены переменные на экране
 				GameObject.Find("Camera").GetComponent<first>().MoneyText.text = ststic.money.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб.";
@@ -205,7 +205,7 @@ public class first : MonoBehaviour{
 					GameObject.Find("Camera").GetComponent<first>().totalmon.text = ststic.totalmoney.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $";
 				}
 				//переменная которая хранит клики за время, для проверки, что за определённое время было много кликов
-				ststic.x++;
+				ststic.windowclicks++;
 				//если клик первый, то запоминается, когда был первый клик
 				if(ststic.firstclick){
 					// The timestamp counts seconds from the start of 2015, each year at its real
@@ -215,13 +215,13 @@ public class first : MonoBehaviour{
 					ststic.firstclick = false;
 				}
 				//если кликов 75, то запоминается, когда был 75ый клик
-				if(ststic.x == 75){
+				if(ststic.windowclicks == 75){
 					ststic.timenow = DateTime.Now.Second + DateTime.Now.Minute*60 + DateTime.Now.Hour*3600 + DateTime.Now.DayOfYear*86400 + (new DateTime(DateTime.Now.Year, 1, 1) - new DateTime(2015, 1, 1)).Days*86400;
-					ststic.x = 0;
+					ststic.windowclicks = 0;
 					ststic.firstclick = true;
 					//если кликов 75 меньше чем за 2 минуты, то появляется усталость
-					if(ststic.timenow - ststic.firstclicktime < 120 && ststic.Standing < 100){
-						ststic.Standing++;
+					if(ststic.timenow - ststic.firstclicktime < 120 && ststic.fatigue < 100){
+						ststic.fatigue++;
 					}
 				}
 			break;
@@ -254,9 +254,9 @@ public class first : MonoBehaviour{
 			}
 		}
 		//повторение усталости, для выведения числового значения
-		GameObject.Find("Camera").GetComponent<first>().usttxt.text = ststic.Standing.ToString() + "%";
+		GameObject.Find("Camera").GetComponent<first>().usttxt.text = ststic.fatigue.ToString() + "%";
 		//пересчёт итога за клик с учётом усталости
-		totalclick = (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.Standing/100;
+		totalclick = (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) - (ststic.clickmoney + (long)ststic.clickmoney * ststic.bonus/100) * ststic.fatigue/100;
 		GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " руб. (за 1 клик)";
 		if (Application.systemLanguage != SystemLanguage.Russian && Application.systemLanguage != SystemLanguage.Belarusian && Application.systemLanguage != SystemLanguage.Ukrainian){
 			GameObject.Find("Camera").GetComponent<first>().totclick.text = totalclick.ToString("##,#", CultureInfo.CreateSpecificCulture("el-GR")) + " $ (per 1 click)";
@@ -268,7 +268,7 @@ public class first : MonoBehaviour{
 			}
 		}
 		//повторение проверки влияния
-		if (ststic.VipLevel >= 25000){
+		if (ststic.authority >= 25000){
 			GameObject.Find("bot5").GetComponent<Image>().color = GameObject.Find("Camera").GetComponent<first>().colon;
 			GameObject.Find("poltxt").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<first>().notcol;
 		}else{

@@ -28,7 +28,7 @@ public class help : MonoBehaviour
             GameObject.Find("Textcenter").GetComponent<Text>().text = "\n\n    At your lack of <color=#006C13FF><i>Dividends</i></color> income will be reduced by <color=#006C13FF><i>15%</i></color>. At prolonged lack of after:\n    -6 hours income will be reduced by <color=#006C13FF><i>25%</i></color>;\n    -12 hours: <color=#006C13FF><i>40%</i></color>\n    -1 day: <color=#006C13FF><i>60%</i></color>\n    -3 day: <color=#006C13FF><i>85%</i></color>\n    -5 day: <color=#006C13FF><i>100%</i></color>\n\n    If you are too diligently to work, fatigue will accumulate and your <i><color=#001DACFF>Salary</color></i> will decrease. Just relax to restore it.";
         }
 		// 25000 authority unlocks the bonus; poltxt only changes colour when it is met.
-		if (ststic.VipLevel >= 25000) 
+		if (ststic.authority >= 25000) 
 		{
             GameObject.Find("bot5").GetComponent<Image>().color = GameObject.Find("Camera").GetComponent<help>().colon;
             GameObject.Find("poltxt").GetComponent<Text>().color = GameObject.Find("Camera").GetComponent<help>().notcol;

@@ -90,7 +90,7 @@ public class polit : MonoBehaviour
 
 	/// <summary>
 	/// Recolours the eight buttons ("eduNbut"), the price labels ("prN") and the requirement labels
-	/// ("dlitN") from the number of posts held (ststic.polit), the authority (ststic.VipLevel) and
+	/// ("dlitN") from the number of posts held (ststic.polit), the authority (ststic.authority) and
 	/// the balance. In every branch, posts already held get notcol. The next post N = polit + 1
 	/// gets colon only if both its authority and money thresholds are met, otherwise coloff. Later
 	/// posts get coloff. Its price label prN is black and all other price labels are notcol. Values
@@ -129,7 +129,7 @@ public class polit : MonoBehaviour
 		if (ststic.polit == 1) {
 			// Below the authority threshold, post 2 stays coloff whatever the balance, and its
 			// requirement label keeps its scene colour.
-			if (ststic.VipLevel < 29000) {
+			if (ststic.authority < 29000) {
 				GameObject.Find ("edu1but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu2but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().coloff;
 				GameObject.Find ("edu3but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().coloff;
@@ -176,7 +176,7 @@ public class polit : MonoBehaviour
 		// Two posts held. Threshold 36000 authority, price 20000000000. dlit1 is dimmed from here
 		// on, and the dlit labels of all earlier posts are re-dimmed on every call.
 		if (ststic.polit == 2) {
-			if (ststic.VipLevel < 36000) {
+			if (ststic.authority < 36000) {
 				GameObject.Find ("edu1but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu2but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu3but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().coloff;
@@ -226,7 +226,7 @@ public class polit : MonoBehaviour
 		}
 		// Three posts held. Threshold 42000 authority, price 40000000000.
 		if (ststic.polit == 3) {
-			if (ststic.VipLevel < 42000) {
+			if (ststic.authority < 42000) {
 				GameObject.Find ("edu1but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu2but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu3but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
@@ -275,7 +275,7 @@ public class polit : MonoBehaviour
 		}
 		// Four posts held. Threshold 48000 authority, price 75000000000.
 		if (ststic.polit == 4) {
-			if (ststic.VipLevel < 48000) {
+			if (ststic.authority < 48000) {
 				GameObject.Find ("edu1but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu2but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu3but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
@@ -328,7 +328,7 @@ public class polit : MonoBehaviour
 		}
 		// Five posts held. Threshold 57000 authority, price 250000000000.
 		if (ststic.polit == 5) {
-			if (ststic.VipLevel < 57000) {
+			if (ststic.authority < 57000) {
 				GameObject.Find ("edu1but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu2but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu3but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
@@ -381,7 +381,7 @@ public class polit : MonoBehaviour
 		}
 		// Six posts held. Threshold 63000 authority, price 750000000000.
 		if (ststic.polit == 6) {
-			if (ststic.VipLevel < 63000) {
+			if (ststic.authority < 63000) {
 				GameObject.Find ("edu1but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu2but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu3but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
@@ -436,7 +436,7 @@ public class polit : MonoBehaviour
 		}
 		// Seven posts held. Threshold 69000 authority, price 3000000000000 for the last post.
 		if (ststic.polit == 7) {
-			if (ststic.VipLevel < 69000) {
+			if (ststic.authority < 69000) {
 				GameObject.Find ("edu1but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu2but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
 				GameObject.Find ("edu3but").GetComponent<Image> ().color = GameObject.Find ("Camera").GetComponent<polit> ().notcol;
@@ -576,7 +576,7 @@ public class polit : MonoBehaviour
 		case "edu2but":
 			// Post 2 needs at least 29000 authority ("Authority: 29k") on top of holding exactly
 			// post 1.
-			if (ststic.VipLevel >= 29000 && ststic.polit == 1) {
+			if (ststic.authority >= 29000 && ststic.polit == 1) {
 				if (ststic.money >= 10000000000) {
 					if (ststic.sound == 1) {
 						GameObject.Find ("Camera").GetComponent<AudioSource> ().Play ();
@@ -604,7 +604,7 @@ public class polit : MonoBehaviour
 			break;
 		case "edu3but":
 			// Post 3 needs 36000 authority and exactly two posts held.
-			if (ststic.VipLevel >= 36000 && ststic.polit == 2) {
+			if (ststic.authority >= 36000 && ststic.polit == 2) {
 				if (ststic.money >= 20000000000) {
 					if (ststic.sound == 1) {
 						GameObject.Find ("Camera").GetComponent<AudioSource> ().Play ();
@@ -629,7 +629,7 @@ public class polit : MonoBehaviour
 			break;
 		case "edu4but":
 			// Post 4 needs 42000 authority and exactly three posts held.
-			if (ststic.VipLevel >= 42000 && ststic.polit == 3) {
+			if (ststic.authority >= 42000 && ststic.polit == 3) {
 				if (ststic.money >= 40000000000) {
 					if (ststic.sound == 1) {
 						GameObject.Find ("Camera").GetComponent<AudioSource> ().Play ();
@@ -653,7 +653,7 @@ public class polit : MonoBehaviour
 			break;
 		case "edu5but":
 			// Post 5 needs 48000 authority and exactly four posts held.
-			if (ststic.VipLevel >= 48000 && ststic.polit == 4) {
+			if (ststic.authority >= 48000 && ststic.polit == 4) {
 				if (ststic.money >= 75000000000) {
 					if (ststic.sound == 1) {
 						GameObject.Find ("Camera").GetComponent<AudioSource> ().Play ();
@@ -678,7 +678,7 @@ public class polit : MonoBehaviour
 			break;
 		case "edu6but":
 			// Post 6 needs 57000 authority and exactly five posts held.
-			if (ststic.VipLevel >= 57000 && ststic.polit == 5) {
+			if (ststic.authority >= 57000 && ststic.polit == 5) {
 				if (ststic.money >= 250000000000) {
 					if (ststic.sound == 1) {
 						GameObject.Find ("Camera").GetComponent<AudioSource> ().Play ();
@@ -702,7 +702,7 @@ public class polit : MonoBehaviour
 			break;
 		case "edu7but":
 			// Post 7 needs 63000 authority and exactly six posts held.
-			if (ststic.VipLevel >= 63000 && ststic.polit == 6) {
+			if (ststic.authority >= 63000 && ststic.polit == 6) {
 				if (ststic.money >= 750000000000) {
 					if (ststic.sound == 1) {
 						GameObject.Find ("Camera").GetComponent<AudioSource> ().Play ();
@@ -728,7 +728,7 @@ public class polit : MonoBehaviour
 		case "edu8but":
 			// Post 8, the last, needs 69000 authority and exactly seven posts held. After it polit
 			// is 8 and no case can match again.
-			if (ststic.VipLevel >= 69000 && ststic.polit == 7) {
+			if (ststic.authority >= 69000 && ststic.polit == 7) {
 				if (ststic.money >= 3000000000000) {
 					if (ststic.sound == 1) {
 						GameObject.Find ("Camera").GetComponent<AudioSource> ().Play ();

@@ -12,7 +12,7 @@ public class ststic : MonoBehaviour {
 	
 	public static long money;
 	public static long totalmoney;
-	public static int VipLevel;
+	public static int authority;
 	public static int clickmoney;
 	public static int moneypersec;
 	public static int time;
@@ -31,12 +31,12 @@ public class ststic : MonoBehaviour {
 	public static int edu;
 	public static int job;
 	public static int polit;
-	public static int Standing;
+	public static int fatigue;
 	public static int firstclicktime;
 	public static int timenow;
-	public static int x;
-	public static int Chapter;
-	public static int MinuteCounter;
+	public static int windowclicks;
+	public static int sequencestep;
+	public static int img143taps;
 	public static int upzp;
 	public static int upd;
 	public static int upall;
@@ -67,13 +67,13 @@ public class ststic : MonoBehaviour {
 		
 		moneypersec = PlayerPrefs.GetInt("moneypersec");
 		clicks = PlayerPrefs.GetInt("clicks");
-		VipLevel = PlayerPrefs.GetInt("vl");
+		authority = PlayerPrefs.GetInt("vl");
 		bonus = PlayerPrefs.GetInt("bonus");
 		bonussec = PlayerPrefs.GetInt("bonussec");
 		edu = PlayerPrefs.GetInt("edu");
 		job = PlayerPrefs.GetInt("job");
 		polit = PlayerPrefs.GetInt("polit");
-		Standing = PlayerPrefs.GetInt("ust");
+		fatigue = PlayerPrefs.GetInt("ust");
 		sound = PlayerPrefs.GetInt("sound", 1);
 		rectime = PlayerPrefs.GetInt("rectime");
 
@@ -107,7 +107,7 @@ public class ststic : MonoBehaviour {
 		{
 			time = 0;
 		}
-		// The tiers below take their spans off time, so the whole absence is kept for Standing.
+		// The tiers below take their spans off time, so the whole absence is kept for fatigue.
 		int away = time;
 		// The offline rate per second is moneypersec plus bonussec percent, with integer division.
 		// Tiers pay 85% for the first 21600 s, 75% for the next 21600, 60% for the next 43200, 40%
@@ -192,17 +192,17 @@ public class ststic : MonoBehaviour {
 
 		// Integer division takes one point per 180 seconds of the whole absence, and the result is
 		// floored at 0.
-		if (Standing > 0)
+		if (fatigue > 0)
 		{
-			Standing -= away / 60 / 3;
-		if (Standing < 0) { Standing = 0; }
+			fatigue -= away / 60 / 3;
+		if (fatigue < 0) { fatigue = 0; }
 
 		}
 
 		// A value above 100 resets to 0 rather than being capped.
-		if (Standing>100)
+		if (fatigue>100)
 		{
-			Standing=0;
+			fatigue=0;
 		}
 
 		// secon first runs after 1 s and stamps the time. div sets divid only at 2 s, so the
@@ -221,7 +221,7 @@ public class ststic : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Runs every second: pays income, ends expired boosts, saves everything and decays Standing.
+	/// Runs every second: pays income, ends expired boosts, saves everything and decays fatigue.
 	/// </summary>
 	void secon()
 	{
@@ -300,7 +300,7 @@ public class ststic : MonoBehaviour {
 		PlayerPrefs.SetInt("bonussec", bonussec);
 		PlayerPrefs.SetInt("edu", edu);
 		PlayerPrefs.SetInt("job", job);
-		PlayerPrefs.SetInt("ust", Standing);
+		PlayerPrefs.SetInt("ust", fatigue);
 		PlayerPrefs.SetInt("clicks", clicks);
 		// This stamp is what Start and the catch-up above measure the absence from.
 		second = DateTime.Now.Second;
@@ -315,9 +315,9 @@ public class ststic : MonoBehaviour {
 		PlayerPrefs.SetInt("year", year);
 
 		// Drops one point on second 0 of every third minute, so a skipped tick loses that point.
-		if (minute%3==0 && second==0&&Standing>0)
+		if (minute%3==0 && second==0&&fatigue>0)
 		{
-			Standing--;
+			fatigue--;
 		}
 
 		// Flushes to disk every tick, so a killed app loses at most about one second.

@@ -39,7 +39,7 @@ public class BusinessScreenTests
 		Assert.Equal(400, ststic.money);
 		Assert.Equal(5, ststic.clickmoney);
 		Assert.Equal(2, ststic.moneypersec);
-		Assert.Equal(34, ststic.VipLevel);
+		Assert.Equal(34, ststic.authority);
 		Assert.Equal("x1", Play.Text("Business2Tier1LevelText"));
 		Assert.Equal("686", Play.Text("pricetxt21"));
 		Assert.Equal("400 $", Play.Text("money"));

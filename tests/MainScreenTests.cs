@@ -13,7 +13,7 @@ public class MainScreenTests
 
 		// 900 s at 85% of 12 a second; fatigue falls a point per 180 s away.
 		Assert.InRange(ststic.money, 1000 + 9180, 1000 + 9190);
-		Assert.Equal(5, ststic.Standing);
+		Assert.Equal(5, ststic.fatigue);
 		Assert.Equal(ststic.money.ToString("##,#", System.Globalization.CultureInfo.CreateSpecificCulture("el-GR")) + " $", Play.Text("MoneyText"));
 		Assert.Equal("300", Play.Text("AuthorityText"));
 		Assert.Equal("50%", Play.Text("bonustxt"));
@@ -52,7 +52,7 @@ public class MainScreenTests
 		Assert.InRange(ststic.money, paid, paid + (moneypersec + (long)moneypersec * bonussec / 100) * 85 / 100);
 		Assert.Equal(ststic.money, ststic.totalmoney);
 		// Fatigue falls a point per 180 s of the whole time away.
-		Assert.Equal(Math.Max(0, 100 - away / 180), ststic.Standing);
+		Assert.Equal(Math.Max(0, 100 - away / 180), ststic.fatigue);
 	}
 
 	[Theory]
@@ -85,9 +85,9 @@ public class MainScreenTests
 		{
 			Engine.Tap("Job");
 		}
-		Assert.Equal(3, ststic.Standing);
+		Assert.Equal(3, ststic.fatigue);
 		Engine.Tap("Job");
-		Assert.Equal(4, ststic.Standing);
+		Assert.Equal(4, ststic.fatigue);
 
 		Play.Fresh("en-US", "ust=100");
 		Screens.Load("main");
@@ -95,7 +95,7 @@ public class MainScreenTests
 		{
 			Engine.Tap("Job");
 		}
-		Assert.Equal(100, ststic.Standing);
+		Assert.Equal(100, ststic.fatigue);
 	}
 
 	[Theory]

@@ -21,9 +21,9 @@ static class Play
 		File.WriteAllLines(SaveFile, saved);
 		Environment.SetEnvironmentVariable("GAME_SAVE_FILE", SaveFile);
 		CultureInfo.CurrentUICulture = new CultureInfo(language);
-		ststic.x = 0;
+		ststic.windowclicks = 0;
 		ststic.firstclick = true;
-		ststic.Chapter = 0;
+		ststic.sequencestep = 0;
 		ststic.divid = 0;
 		Application.quit = false;
 	}

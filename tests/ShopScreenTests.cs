@@ -20,7 +20,7 @@ public class ShopScreenTests
 		Buy("edu3but");
 
 		Assert.Equal(100, ststic.money);
-		Assert.Equal(5000, ststic.VipLevel);
+		Assert.Equal(5000, ststic.authority);
 		Assert.Equal(0, ststic.upzp + ststic.upd + ststic.upall + ststic.uprec);
 	}
 
@@ -38,7 +38,7 @@ public class ShopScreenTests
 		Assert.Equal("You'll get 341 $", Play.Text("txt2"));
 		Buy("edu3but");
 		Buy("edu4but");
-		Assert.Equal(15000, ststic.VipLevel);
+		Assert.Equal(15000, ststic.authority);
 
 		Assert.Equal("510", Play.Saved("money"));
 		Assert.Equal("15000", Play.Saved("vl"));
