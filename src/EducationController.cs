@@ -171,10 +171,10 @@ public class EducationController : MonoBehaviour
                 }
                 // Hours, minutes and seconds come from the same difference. For example, 3725 s
                 // gives 1, 2 and 5, shown as "01:02:05".
-                int minz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) / 3600;
-                int mins = ((GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - minz * 3600) / 60;
-                int secz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - minz * 3600 - mins * 60;
-                GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime2.text = minz.ToString("00") + ":" + mins.ToString("00") + ":" + secz.ToString("00");
+                int hoursz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) / 3600;
+                int minsz = ((GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - hoursz * 3600) / 60;
+                int secz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - hoursz * 3600 - minsz * 60;
+                GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime2.text = hoursz.ToString("00") + ":" + minsz.ToString("00") + ":" + secz.ToString("00");
             }
             else
             {
@@ -200,10 +200,10 @@ public class EducationController : MonoBehaviour
                 {
                     GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime = GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow + 1;
                 }
-                int minz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) / 3600;
-                int mins = ((GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - minz * 3600) / 60;
-                int secz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - minz * 3600 - mins * 60;
-                GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime3.text = minz.ToString("00") + ":" + mins.ToString("00") + ":" + secz.ToString("00");
+                int hoursz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) / 3600;
+                int minsz = ((GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - hoursz * 3600) / 60;
+                int secz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - hoursz * 3600 - minsz * 60;
+                GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime3.text = hoursz.ToString("00") + ":" + minsz.ToString("00") + ":" + secz.ToString("00");
             }
             else
             {
@@ -229,10 +229,10 @@ public class EducationController : MonoBehaviour
                 {
                     GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime = GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow + 1;
                 }
-                int minz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) / 3600;
-                int mins = ((GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - minz * 3600) / 60;
-                int secz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - minz * 3600 - mins * 60;
-                GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime4.text = minz.ToString("00") + ":" + mins.ToString("00") + ":" + secz.ToString("00");
+                int hoursz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) / 3600;
+                int minsz = ((GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - hoursz * 3600) / 60;
+                int secz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - hoursz * 3600 - minsz * 60;
+                GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime4.text = hoursz.ToString("00") + ":" + minsz.ToString("00") + ":" + secz.ToString("00");
             }
             else
             {
@@ -260,10 +260,10 @@ public class EducationController : MonoBehaviour
                 {
                     GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime = GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow + 1;
                 }
-                long minz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) / 3600;
-                long mins = ((GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - minz * 3600) / 60;
-                long secz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - minz * 3600 - mins * 60;
-                GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime5.text = minz.ToString("00") + ":" + mins.ToString("00") + ":" + secz.ToString("00");
+                long hoursz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) / 3600;
+                long minsz = ((GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - hoursz * 3600) / 60;
+                long secz = (GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime - GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow) - hoursz * 3600 - minsz * 60;
+                GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime5.text = hoursz.ToString("00") + ":" + minsz.ToString("00") + ":" + secz.ToString("00");
             }
             else
             {
