@@ -81,8 +81,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     // PlayerPrefs has only int, float and string setters, so money is written as
                     // text.
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img12":
@@ -109,8 +108,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img13":
@@ -138,8 +136,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img21":
@@ -165,8 +162,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img22":
@@ -192,8 +188,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img23":
@@ -219,8 +214,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img31":
@@ -248,8 +242,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img32":
@@ -275,8 +268,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img33":
@@ -302,8 +294,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img41":
@@ -334,8 +325,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     // bonus changed above, so it is saved under its own key in addition to the
                     // shared tail.
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img42":
@@ -361,8 +351,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img43":
@@ -388,8 +377,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img51":
@@ -415,8 +403,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img52":
@@ -442,8 +429,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img53":
@@ -469,8 +455,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img61":
@@ -499,8 +484,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                     // Needed because the shared tail does not include bonussec.
                     PlayerPrefs.SetInt ("bonussec", ststic.bonussec);
                 }
@@ -528,8 +512,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img63":
@@ -555,8 +538,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img71":
@@ -583,8 +565,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img72":
@@ -610,8 +591,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img73":
@@ -637,8 +617,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img81":
@@ -665,8 +644,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img82":
@@ -692,8 +670,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     }
                     PlayerPrefs.SetInt ("lvl82", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business8Tier2Level);
                     PlayerPrefs.SetInt ("vl", ststic.authority);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
                     PlayerPrefs.SetInt ("bonussec", ststic.bonussec);
                 }
@@ -721,8 +698,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img91":
@@ -751,8 +727,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img92":
@@ -778,8 +753,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img93":
@@ -805,8 +779,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img101":
@@ -833,8 +806,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img102":
@@ -860,8 +832,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img103":
@@ -889,8 +860,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img111":
@@ -917,8 +887,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img112":
@@ -952,8 +921,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img113":
@@ -984,8 +952,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                     // Needed because the shared tail does not include bonussec.
                     PlayerPrefs.SetInt ("bonussec", ststic.bonussec);
                 }
@@ -1016,8 +983,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img122":
@@ -1043,8 +1009,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img123":
@@ -1075,8 +1040,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img131":
@@ -1108,8 +1072,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     }
                     PlayerPrefs.SetInt ("lvl131", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business13Tier1Level);
                     PlayerPrefs.SetInt ("vl", ststic.authority);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
                     PlayerPrefs.SetInt ("bonussec", ststic.bonussec);
                 }
@@ -1144,8 +1107,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img133":
@@ -1177,8 +1139,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img141":
@@ -1211,8 +1172,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                 }
                 break;
             case "img142":
@@ -1263,8 +1223,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     PlayerPrefs.SetInt ("vl", ststic.authority);
                     PlayerPrefs.SetInt ("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt ("moneypersec", ststic.moneypersec);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                     // Needed because the shared tail does not include bonussec.
                     PlayerPrefs.SetInt ("bonussec", ststic.bonussec);
                 }
@@ -1304,8 +1263,7 @@ public partial class BusinessUpgrades : MonoBehaviour {
                     }
                     PlayerPrefs.SetInt ("lvl143", GameObject.Find("Camera").GetComponent<BusinessUpgrades> ().Business14Tier3Level);
                     PlayerPrefs.SetInt ("vl", ststic.authority);
-                    string moneyString = ststic.money.ToString();
-                    PlayerPrefs.SetString ("money", moneyString);
+                    PlayerPrefs.SetString ("money", ststic.money.ToString());
                     PlayerPrefs.SetInt ("bonus", ststic.bonus);
                     // Like the other bonus-only cases, this one skips clickmoney and moneypersec
                     // in its save.

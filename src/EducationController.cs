@@ -863,8 +863,7 @@ public class EducationController : MonoBehaviour
                         PlayerPrefs.SetInt("edutime", GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime);
                         PlayerPrefs.SetInt("edu3", GameObject.Find("Cameraedu").GetComponent<EducationController>().Course3Active);
                         // Money is saved as a string, not with SetInt.
-                        string checkmoney = ststic.money.ToString();
-                        PlayerPrefs.SetString("money", checkmoney);
+                        PlayerPrefs.SetString("money", ststic.money.ToString());
                     }
                 }
                 break;
@@ -884,8 +883,7 @@ public class EducationController : MonoBehaviour
                         GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime = GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow + 21600;
                         PlayerPrefs.SetInt("edutime", GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime);
                         PlayerPrefs.SetInt("edu4", GameObject.Find("Cameraedu").GetComponent<EducationController>().Course4Active);
-                        string checkmoney = ststic.money.ToString();
-                        PlayerPrefs.SetString("money", checkmoney);
+                        PlayerPrefs.SetString("money", ststic.money.ToString());
                     }
                 }
                 break;
@@ -905,8 +903,7 @@ public class EducationController : MonoBehaviour
                         GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime = GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow + 43200;
                         PlayerPrefs.SetInt("edutime", GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime);
                         PlayerPrefs.SetInt("edu5", GameObject.Find("Cameraedu").GetComponent<EducationController>().Course5Active);
-                        string checkmoney = ststic.money.ToString();
-                        PlayerPrefs.SetString("money", checkmoney);
+                        PlayerPrefs.SetString("money", ststic.money.ToString());
                     }
                 }
                 break;
@@ -926,8 +923,7 @@ public class EducationController : MonoBehaviour
                         GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime = GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow + 86400;
                         PlayerPrefs.SetInt("edutime", GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime);
                         PlayerPrefs.SetInt("edu6", GameObject.Find("Cameraedu").GetComponent<EducationController>().Course6Active);
-                        string checkmoney = ststic.money.ToString();
-                        PlayerPrefs.SetString("money", checkmoney);
+                        PlayerPrefs.SetString("money", ststic.money.ToString());
                     }
                 }
                 break;
@@ -947,8 +943,7 @@ public class EducationController : MonoBehaviour
                         GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime = GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow + 259200;
                         PlayerPrefs.SetInt("edutime", GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime);
                         PlayerPrefs.SetInt("edu7", GameObject.Find("Cameraedu").GetComponent<EducationController>().Course7Active);
-                        string checkmoney = ststic.money.ToString();
-                        PlayerPrefs.SetString("money", checkmoney);
+                        PlayerPrefs.SetString("money", ststic.money.ToString());
                     }
                 }
                 break;
@@ -968,8 +963,7 @@ public class EducationController : MonoBehaviour
                         GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime = GameObject.Find("Cameraedu").GetComponent<EducationController>().timenow + 432000;
                         PlayerPrefs.SetInt("edutime", GameObject.Find("Cameraedu").GetComponent<EducationController>().edutime);
                         PlayerPrefs.SetInt("edu8", GameObject.Find("Cameraedu").GetComponent<EducationController>().Course8Active);
-                        string checkmoney = ststic.money.ToString();
-                        PlayerPrefs.SetString("money", checkmoney);
+                        PlayerPrefs.SetString("money", ststic.money.ToString());
                     }
                 }
                 break;

@@ -588,8 +588,7 @@ public class JobScreen : MonoBehaviour
                     PlayerPrefs.SetInt("moneypersec", ststic.moneypersec);
                     // Money is stored as a string under "money", unlike the int keys used for the
                     // rates. Whatever loads it must read it back as a string.
-                    string money = ststic.money.ToString();
-                    PlayerPrefs.SetString("money", money);
+                    PlayerPrefs.SetString("money", ststic.money.ToString());
                     prov();
                 }
                 break;
@@ -606,8 +605,7 @@ public class JobScreen : MonoBehaviour
                     ststic.money -= 7000000;
                     PlayerPrefs.SetInt("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt("moneypersec", ststic.moneypersec);
-                    string money = ststic.money.ToString();
-                    PlayerPrefs.SetString("money", money);
+                    PlayerPrefs.SetString("money", ststic.money.ToString());
                     prov();
                 }
                 break;
@@ -624,8 +622,7 @@ public class JobScreen : MonoBehaviour
                     ststic.money -= 15000000;
                     PlayerPrefs.SetInt("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt("moneypersec", ststic.moneypersec);
-                    string money = ststic.money.ToString();
-                    PlayerPrefs.SetString("money", money);
+                    PlayerPrefs.SetString("money", ststic.money.ToString());
                     prov();
                 }
                 break;
@@ -642,8 +639,7 @@ public class JobScreen : MonoBehaviour
                     ststic.money -= 1000000000;
                     PlayerPrefs.SetInt("clickmoney", ststic.clickmoney);
                     PlayerPrefs.SetInt("moneypersec", ststic.moneypersec);
-                    string money = ststic.money.ToString();
-                    PlayerPrefs.SetString("money", money);
+                    PlayerPrefs.SetString("money", ststic.money.ToString());
                     prov();
                 }
                 break;

@@ -277,10 +277,8 @@ static Dictionary<string, int> pi = new Dictionary<string, int> {
 										// Money values are saved as strings under "money" and
 										// "totalmoney", so whatever loads them must parse strings
 										// back. PlayerPrefs.Save flushes them to disk right away.
-										string m=ststic.money.ToString();
-										string mt=ststic.totalmoney.ToString();
-										PlayerPrefs.SetString("money", m);
-                                        PlayerPrefs.SetString("totalmoney", mt);
+										PlayerPrefs.SetString("money", ststic.money.ToString());
+                                        PlayerPrefs.SetString("totalmoney", ststic.totalmoney.ToString());
                                         PlayerPrefs.Save();
 	// Unsubscribing here pairs with the subscription made in OnMouseUpAsButton.
 	PurchaseManager.OnPurchaseConsumable -= b1;
@@ -298,10 +296,8 @@ static Dictionary<string, int> pi = new Dictionary<string, int> {
     GameObject.Find("txt2").GetComponent<Text>().text="You'll get "+(ststic.totalmoney/10).ToString("##,#",CultureInfo.CreateSpecificCulture("el-GR"))+" $";
     }
 	GameObject.Find("Camera").GetComponent<ShopScreen>().money.text=ststic.money.ToString("##,#",CultureInfo.CreateSpecificCulture("el-GR"))+" руб.";
-										string m=ststic.money.ToString();
-										string mt=ststic.totalmoney.ToString();
-										PlayerPrefs.SetString("money", m);
-                                        PlayerPrefs.SetString("totalmoney", mt);
+										PlayerPrefs.SetString("money", ststic.money.ToString());
+                                        PlayerPrefs.SetString("totalmoney", ststic.totalmoney.ToString());
                                         PlayerPrefs.Save();
 	PurchaseManager.OnPurchaseConsumable -= b2;
     }

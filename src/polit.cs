@@ -562,8 +562,7 @@ public class polit : MonoBehaviour
 					PlayerPrefs.SetInt("moneypersec", ststic.moneypersec);
 					// The balance is stored as text because PlayerPrefs offers only 32-bit int,
 					// float and string. A balance around 3000000000 would not fit in an int.
-					string v = ststic.money.ToString ();
-					PlayerPrefs.SetString ("money", v);
+					PlayerPrefs.SetString ("money", ststic.money.ToString ());
 					// Forces the prefs to disk now rather than waiting for a normal application
 					// quit.
 					PlayerPrefs.Save ();
@@ -594,8 +593,7 @@ public class polit : MonoBehaviour
 					PlayerPrefs.SetInt("polit", ststic.polit);
 					PlayerPrefs.SetInt("bonus", ststic.bonus);
 					PlayerPrefs.SetInt("bonussec", ststic.bonussec);
-					string v = ststic.money.ToString ();
-					PlayerPrefs.SetString ("money", v);
+					PlayerPrefs.SetString ("money", ststic.money.ToString ());
 					// Recolouring must follow the rank change. Otherwise the bought button would
 					// still show as purchasable.
 					prov ();
@@ -621,8 +619,7 @@ public class polit : MonoBehaviour
 					PlayerPrefs.SetInt("polit", ststic.polit);
 					PlayerPrefs.SetInt("clickmoney", ststic.clickmoney);
 					PlayerPrefs.SetInt("moneypersec", ststic.moneypersec);
-					string v = ststic.money.ToString ();
-					PlayerPrefs.SetString ("money", v);
+					PlayerPrefs.SetString ("money", ststic.money.ToString ());
 					prov ();
 				}
 			}
@@ -645,8 +642,7 @@ public class polit : MonoBehaviour
 					PlayerPrefs.SetInt("polit", ststic.polit);
 					PlayerPrefs.SetInt("bonus", ststic.bonus);
 					PlayerPrefs.SetInt("bonussec", ststic.bonussec);
-					string v = ststic.money.ToString ();
-					PlayerPrefs.SetString ("money", v);
+					PlayerPrefs.SetString ("money", ststic.money.ToString ());
 					prov ();
 				}
 			}
@@ -670,8 +666,7 @@ public class polit : MonoBehaviour
 					PlayerPrefs.SetInt("polit", ststic.polit);
 					PlayerPrefs.SetInt("clickmoney", ststic.clickmoney);
 					PlayerPrefs.SetInt("moneypersec", ststic.moneypersec);
-					string v = ststic.money.ToString ();
-					PlayerPrefs.SetString ("money", v);
+					PlayerPrefs.SetString ("money", ststic.money.ToString ());
 					prov ();
 				}
 			}
@@ -694,8 +689,7 @@ public class polit : MonoBehaviour
 					PlayerPrefs.SetInt("polit", ststic.polit);
 					PlayerPrefs.SetInt("bonus", ststic.bonus);
 					PlayerPrefs.SetInt("bonussec", ststic.bonussec);
-					string v = ststic.money.ToString ();
-					PlayerPrefs.SetString ("money", v);
+					PlayerPrefs.SetString ("money", ststic.money.ToString ());
 					prov ();
 				}
 			}
@@ -719,8 +713,7 @@ public class polit : MonoBehaviour
 					PlayerPrefs.SetInt("polit", ststic.polit);
 					PlayerPrefs.SetInt("clickmoney", ststic.clickmoney);
 					PlayerPrefs.SetInt("moneypersec", ststic.moneypersec);
-					string v = ststic.money.ToString ();
-					PlayerPrefs.SetString ("money", v);
+					PlayerPrefs.SetString ("money", ststic.money.ToString ());
 					prov ();
 				}
 			}
@@ -744,8 +737,7 @@ public class polit : MonoBehaviour
 					PlayerPrefs.SetInt("polit", ststic.polit);
 					PlayerPrefs.SetInt("bonus", ststic.bonus);
 					PlayerPrefs.SetInt("bonussec", ststic.bonussec);
-					string v = ststic.money.ToString ();
-					PlayerPrefs.SetString ("money", v);
+					PlayerPrefs.SetString ("money", ststic.money.ToString ());
 					prov ();
 				}
 			}

@@ -289,11 +289,8 @@ public class ststic : MonoBehaviour {
 		}
 
 		// Stored as strings because PlayerPrefs ints are 32-bit.
-		string st = money.ToString();
-		string yp = totalmoney.ToString();
-
-		PlayerPrefs.SetString("money", st);
-		PlayerPrefs.SetString("totalmoney", yp);
+		PlayerPrefs.SetString("money", money.ToString());
+		PlayerPrefs.SetString("totalmoney", totalmoney.ToString());
 		PlayerPrefs.SetInt("clickmoney", clickmoney);
 		PlayerPrefs.SetInt("moneypersec", moneypersec);
 		PlayerPrefs.SetInt("bonus", bonus);
