@@ -75,34 +75,28 @@ public partial class BusinessUpgrades : MonoBehaviour
         // For thousands, the price is cut to whole hundreds, so 12345 becomes 12300 and 999999
         // becomes 999900.
         if (x >= 1000 && x < 1000000) {
-            long z = (x / 100 * 100);
-            return z;
+            return x / 100 * 100;
         }
         // For millions, the price is cut to 100000 steps, so 1234567 becomes 1200000. The label
         // then shows one decimal of millions.
         if (x >= 1000000 && x < 1000000000) {
-            long z = (x / 100000 * 100000);
-            return z;
+            return x / 100000 * 100000;
         }
         // Each higher band keeps the first digit after its thousand-power unit, matching the one
         // decimal that pricetxt prints. For example, 3456789012 becomes 3400000000.
         if (x >= 1000000000 && x < 1000000000000) {
-            long z = (x / 100000000 * 100000000);
-            return z;
+            return x / 100000000 * 100000000;
         }
         if (x >= 1000000000000 && x < 1000000000000000) {
-            long z = (x / 100000000000 * 100000000000);
-            return z;
+            return x / 100000000000 * 100000000000;
         }
         if (x >= 1000000000000000 && x < 1000000000000000000) {
-            long z = (x / 100000000000000 * 100000000000000);
-            return z;
+            return x / 100000000000000 * 100000000000000;
         }
         // This band has no upper bound because long tops out near 9.22e18. 9223372036854775807
         // becomes 9200000000000000000.
         if (x >= 1000000000000000000) {
-            long z = (x / 100000000000000000 * 100000000000000000);
-            return z;
+            return x / 100000000000000000 * 100000000000000000;
         }
         return x;
     }
@@ -116,40 +110,27 @@ public partial class BusinessUpgrades : MonoBehaviour
         if (x >= 1000 && x < 1000000) {
             // The "#.#" format drops a zero decimal. For example, 1200 prints as "1.2к" and 2000
             // prints as "2к".
-            float z = (x / 1000f);
-            string a = ((z).ToString ("#.#", CultureInfo.CreateSpecificCulture ("en-US"))) + "к";
-            return a;
+            return (x / 1000f).ToString ("#.#", CultureInfo.CreateSpecificCulture ("en-US")) + "к";
         }
         if (x >= 1000000 && x < 1000000000) {
-            float z = (x / 1000000f);
-            string a = ((z).ToString ("#.#", CultureInfo.CreateSpecificCulture ("en-US"))) + "кк";
-            return a;
+            return (x / 1000000f).ToString ("#.#", CultureInfo.CreateSpecificCulture ("en-US")) + "кк";
         }
         // From billions up, "0.0" always prints one decimal, so 1000000000 shows as "1.0ккк"
         // rather than "1ккк".
         if (x >= 1000000000 && x < 1000000000000) {
-            float z = (x / 1000000000f);
-            string a = ((z).ToString ("0.0", CultureInfo.CreateSpecificCulture ("en-US"))) + "ккк";
-            return a;
+            return (x / 1000000000f).ToString ("0.0", CultureInfo.CreateSpecificCulture ("en-US")) + "ккк";
         }
         if (x >= 1000000000000 && x < 1000000000000000) {
-            float z = (x / 1000000000000f);
-            string a = ((z).ToString ("0.0", CultureInfo.CreateSpecificCulture ("en-US"))) + "кккк";
-            return a;
+            return (x / 1000000000000f).ToString ("0.0", CultureInfo.CreateSpecificCulture ("en-US")) + "кккк";
         }
         if (x >= 1000000000000000 && x < 1000000000000000000) {
             // float keeps about 7 significant digits, which is enough here because only one
             // decimal is shown.
-            float z = (x / 1000000000000000f);
-            string a = ((z).ToString ("0.0", CultureInfo.CreateSpecificCulture ("en-US"))) + "ккккк";
-            return a;
+            return (x / 1000000000000000f).ToString ("0.0", CultureInfo.CreateSpecificCulture ("en-US")) + "ккккк";
         }
         if (x >= 1000000000000000000) {
-            float z = (x / 1000000000000000000f);
-            string a = ((z).ToString ("0.0", CultureInfo.CreateSpecificCulture ("en-US"))) + "кккккк";
-            return a;
+            return (x / 1000000000000000000f).ToString ("0.0", CultureInfo.CreateSpecificCulture ("en-US")) + "кккккк";
         }
-        string d = x.ToString ();
-        return d;
+        return x.ToString ();
     }
 }

@@ -750,51 +750,34 @@ GameObject.Find("poltxt").GetComponent<Text>().text="Required:\nAuthority: 25k";
 // Thousands use "#.#", which drops a zero fraction: 1000 gives "1к", 1550 gives "1.6к" after
 // rounding, and 12345 gives "12.3к".
 if(x>=1000&&x<1000000) {
-        float a = (float)x/1000f;
-         string as1 = a.ToString("#.#",CultureInfo.CreateSpecificCulture("en-US")) + "к";
-        return as1;
+        return (x/1000f).ToString("#.#",CultureInfo.CreateSpecificCulture("en-US")) + "к";
     }
 // Millions also use "#.#": 2500000 gives "2.5кк" and 3000000 gives "3кк".
 if(x>=1000000&&x<1000000000) {
-       float a = (float)x/1000000f;
-         string as1 = a.ToString("#.#",CultureInfo.CreateSpecificCulture("en-US")) + "кк";
-        return as1;
+       return (x/1000000f).ToString("#.#",CultureInfo.CreateSpecificCulture("en-US")) + "кк";
     }
 // From billions on, the format is "0.0", which always keeps one decimal: 1000000000 gives
 // "1.0ккк", unlike the "1к" form of smaller tiers.
 if(x>=1000000000&&x<1000000000000) {
-       float a = (float)x/1000000000f;
-       
-         string as1 = a.ToString("0.0",CultureInfo.CreateSpecificCulture("en-US")) + "ккк";
-        return as1;
+       return (x/1000000000f).ToString("0.0",CultureInfo.CreateSpecificCulture("en-US")) + "ккк";
     }
 if(x>=1000000000000&&x<1000000000000000) {
-       float a = (float)x/1000000000000f;
-       
-         string as1 = a.ToString("0.0",CultureInfo.CreateSpecificCulture("en-US")) + "кккк";
-        return as1;
+       return (x/1000000000000f).ToString("0.0",CultureInfo.CreateSpecificCulture("en-US")) + "кккк";
     }
 // The upper bound here is 10^18. Anything from that up to long.MaxValue, about 9.22 * 10^18, falls
 // to the last branch.
 if(x>=1000000000000000&&x<1000000000000000000) {
-       float a = (float)x/1000000000000000f;
-       
-         string as1 = a.ToString("0.0",CultureInfo.CreateSpecificCulture("en-US")) + "ккккк";
-        return as1;
+       return (x/1000000000000000f).ToString("0.0",CultureInfo.CreateSpecificCulture("en-US")) + "ккккк";
     }
 // This branch has no upper bound because long cannot exceed about 9.22 * 10^18. The largest value
 // shows as "9.2кккккк".
 if(x>=1000000000000000000) {
-       float a = (float)x/1000000000000000000f;
-       
-         string as1 = a.ToString("0.0",CultureInfo.CreateSpecificCulture("en-US")) + "кккккк";
-        return as1;
+       return (x/1000000000000000000f).ToString("0.0",CultureInfo.CreateSpecificCulture("en-US")) + "кккккк";
     }
        
             // This is reached only for x below 1000, since every value of 1000 or more matches one
             // of the tiers above.
-            string as11 = x.ToString();
-            return as11;
+            return x.ToString();
     }
 
     
