@@ -115,23 +115,23 @@ public class ststic : MonoBehaviour {
 		// rate 15 over 30000 s gives 21600×15×0.85 + 8400×15×0.75 = 275400 + 94500 = 369900.
 		if (time < 21600)
 		{
-			money += Convert.ToInt64(((long)time * (moneypersec+(((long)moneypersec*bonussec)/100))) * 0.85);
-			totalmoney += Convert.ToInt64(((long)time * (moneypersec+(((long)moneypersec*bonussec)/100))) * 0.85);
+			money += Convert.ToInt64((time * (moneypersec+(((long)moneypersec*bonussec)/100))) * 0.85);
+			totalmoney += Convert.ToInt64((time * (moneypersec+(((long)moneypersec*bonussec)/100))) * 0.85);
 			
 		}
 		else if (time >= 21600 && time < 43200)
 		{
 			time -= 21600;
-			money += Convert.ToInt64(((long)time * (moneypersec+(((long)moneypersec*bonussec)/100))) * 0.75);
-			totalmoney += Convert.ToInt64(((long)time * (moneypersec+(((long)moneypersec*bonussec)/100))) * 0.75);
+			money += Convert.ToInt64((time * (moneypersec+(((long)moneypersec*bonussec)/100))) * 0.75);
+			totalmoney += Convert.ToInt64((time * (moneypersec+(((long)moneypersec*bonussec)/100))) * 0.75);
 			money += Convert.ToInt64((21600L) * (moneypersec+(((long)moneypersec*bonussec)/100))* 0.85);
 			totalmoney += Convert.ToInt64((21600L) * (moneypersec+(((long)moneypersec*bonussec)/100)) * 0.85);
 		}
 		else if (time >= 43200 && time < 86400)
 		{
 			time -= 43200;
-			money += Convert.ToInt64(((long)time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.6);
-			totalmoney += Convert.ToInt64(((long)time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.6);
+			money += Convert.ToInt64((time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.6);
+			totalmoney += Convert.ToInt64((time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.6);
 			money += Convert.ToInt64((21600L) * (moneypersec + (((long)moneypersec * bonussec) / 100)) * 0.75) ;
 			totalmoney += Convert.ToInt64((21600L) * (moneypersec + (((long)moneypersec * bonussec) / 100)) * 0.75);
 			money += Convert.ToInt64((21600L) * (moneypersec + (((long)moneypersec * bonussec) / 100)) * 0.85);
@@ -140,8 +140,8 @@ public class ststic : MonoBehaviour {
 		else if (time >= 86400 && time < 259200)
 		{
 			time -= 86400;
-			money += Convert.ToInt64(((long)time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.4);
-			totalmoney += Convert.ToInt64(((long)time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.4);
+			money += Convert.ToInt64((time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.4);
+			totalmoney += Convert.ToInt64((time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.4);
 			money += Convert.ToInt64(43200L * (moneypersec + (((long)moneypersec * bonussec) / 100)) * 0.6);
 			totalmoney += Convert.ToInt64(43200L * (moneypersec + (((long)moneypersec * bonussec) / 100)) * 0.6);
 			money += Convert.ToInt64(21600L * (moneypersec + (((long)moneypersec * bonussec) / 100)) * 0.75);
@@ -152,8 +152,8 @@ public class ststic : MonoBehaviour {
 		else if (time >= 259200 && time < 432000)
 		{
 			time -= 259200;
-			money += Convert.ToInt64(((long)time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.15);
-			totalmoney += Convert.ToInt64(((long)time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.15);
+			money += Convert.ToInt64((time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.15);
+			totalmoney += Convert.ToInt64((time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.15);
 			money += Convert.ToInt64(172800L * (moneypersec + (((long)moneypersec * bonussec) / 100)) * 0.4);
 			totalmoney += Convert.ToInt64(172800L * (moneypersec + (((long)moneypersec * bonussec) / 100)) * 0.4);
 			money += Convert.ToInt64(43200L * (moneypersec + (((long)moneypersec * bonussec) / 100)) * 0.6);
@@ -233,8 +233,8 @@ public class ststic : MonoBehaviour {
 			// 24999 s between ticks, such as time in the background, is paid, at the 85% rate.
 			if (time > 4 && time < 25000)
 			{
-				money += Convert.ToInt64(((long)time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.85);
-				totalmoney += Convert.ToInt64(((long)time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.85);
+				money += Convert.ToInt64((time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.85);
+				totalmoney += Convert.ToInt64((time * (moneypersec + (((long)moneypersec * bonussec) / 100))) * 0.85);
 			}
 		}
 		money += moneypersec + (((long)moneypersec * bonussec) / 100);
